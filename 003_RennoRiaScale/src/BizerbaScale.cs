@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+
+namespace RennoRiaScale
+{
+    public class BizerbaScale : TcpScale
+    {
+        #region Constructors
+        public BizerbaScale(IPAddress ipAddress, Int32 port, Int32 timeout) : base(ipAddress, port, timeout) { }
+        #endregion
+
+        #region Public Methods
+        public override Decimal? ReadFromStream(Stream stream)
+        {
+            byte[] writeBuffer = new byte[4] { 0x71, 0x25, 0x0D, 0x0A };
+
+            byte[] readBuffer = new Byte[1024];
+
+            stream.Write(writeBuffer, 0, writeBuffer.Length);
+            stream.Read(readBuffer, 0, 1024);
+
+            string weight = Encoding.ASCII.GetString(readBuffer);
+
+            if (!String.IsNullOrEmpty(weight))
+            {
+                string metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t": String.Empty;
+                weight = Regex.Replace(weight, @"[^\d,.]", "");
+                Decimal value;
+                Decimal.TryParse(weight, out value);
+                if (value > 0)
+                {
+                    if (metric == "g")
+                    {
+                        value = value / 1000;
+                    }
+                    if (metric == "t")
+                    {
+                        value = value * 1000;
+                    }
+
+                    if (metric == "lb")
+                    {
+                        value = value * 0.45359m;
+                    }
+                }
+                return value;
+            }
+            return -1;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace RennoRiaScale
+{
+    public interface IScale<T>
+    {
+        Int32 Timeout { get; set; }
+
+        T Scale();
+    }
+}

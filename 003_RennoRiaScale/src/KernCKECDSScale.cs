@@ -1,0 +1,53 @@
+using System.Globalization;
+using System.IO.Ports;
+
+namespace RennoRiaScale
+{
+    /// <summary>
+    /// Uses the same query and columns as the Kern DE model, but needs at least 16 characters.
+    /// </summary>
+    public class KernCKECDSScale : ComScale
+    {
+
+        public KernCKECDSScale(string comPort, int baudRate, Parity parity, int dataBits, StopBits stopBits,
+            string comFlowcontrol, int timeout) : base(comPort, baudRate, parity, dataBits, stopBits,
+                                                                   comFlowcontrol, timeout)
+        {
+        }
+
+        public override decimal? ReadFromPort(SerialPort sp)
+        {
+            decimal? weight = null;
+
+            byte[] sendCommand = { 0x73, 0x0D, 0x0A };
+            sp.Write(sendCommand, 0, 3);
+            string line = sp.ReadLine();
+            line = line.Replace("\r", "");
+            if (!string.IsNullOrEmpty(line) && line.Length >= 16)
+            {
+                // The value is in columns 4 to 11 and the unit in columns 13 to 14. Parsing uses
+                // en-US, so the decimal separator is ".".
+                string weightsValue = line.Substring(4, 8).Trim();
+                string weightSign = line.Substring(13, 2).ToLower().Trim();
+                decimal decWeight = decimal.Parse(weightsValue, new CultureInfo("en-US"));
+                // A unit that is not listed leaves the weight null.
+                switch (weightSign)
+                {
+                    case "kg":
+                        weight = decWeight;
+                        break;
+                    case "g":
+                        weight = decWeight / 1000;
+                        break;
+                    case "t":
+                        weight = decWeight * 1000;
+                        break;
+                    case "lb":
+                        weight = decWeight * 2;
+                        break;
+                }
+            }
+            return weight;
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+
+namespace RennoRiaScale
+{
+  public class SartoriusMidrics1 : TcpScale
+  {
+    #region Constructors
+    public SartoriusMidrics1(IPAddress ipAddress, Int32 port, Int32 timeout) : base(ipAddress, port, timeout) { }
+    #endregion
+
+    #region Private Fields
+    const string messageGetWeight = "\x1bP";
+    const Int32 bufferSize = 1024;
+    #endregion
+
+    #region Public Methods
+    public override Decimal? ReadFromStream(Stream stream)
+    {
+      ASCIIEncoding asen = new ASCIIEncoding();
+      byte[] getMassRequest = asen.GetBytes(messageGetWeight);
+      byte[] getMassResponse = new byte[bufferSize];
+
+      stream.Write(getMassRequest, 0, getMassRequest.Length); // Send request for weight
+      stream.Read(getMassResponse, 0, bufferSize); // Receive weight from scale
+
+      // Get string from bytes
+      string rawWeight = Encoding.ASCII.GetString(getMassResponse); // Get weight only.
+      string rawOriginalWeight = rawWeight;
+      if (!String.IsNullOrEmpty(rawWeight))
+      {
+        rawWeight = rawWeight.Replace("\n", "");
+        rawWeight = rawWeight.Replace("\r", "");
+        rawWeight = rawWeight.Replace("\0", "");
+        rawWeight = rawWeight.Replace(".", ",");
+
+        int startIndex = rawWeight.IndexOf("+") + 1;
+                if (rawWeight.Contains("N              0 g"))
+                {
+                    //-- Waage nicht stabilisiert = 0.0 setzen --//
+                    return 0M;
+                }
+        rawWeight = rawWeight.Substring(startIndex, 10).Trim();
+        Decimal weigth = 0;
+        if (Decimal.TryParse(rawWeight, out weigth))
+        {
+          return weigth;
+        }
+        else
+        {
+          throw new FormatException("Error validating response from scale: " + rawOriginalWeight); 
+        }
+      }
+      return -1;
+    }
+    #endregion
+  }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Globalization;
+using System.IO.Ports;
+using System.Text.RegularExpressions;
+
+namespace rennoRia.Scale
+{
+    public class MettlerToledoSpiderScale : ComScale
+    {
+        public MettlerToledoSpiderScale(string comPort, int baudRate, Parity parity, int dataBits, StopBits stopBits, string comFlowcontrol, int timeout)
+            : base(comPort, baudRate, parity, dataBits, stopBits, comFlowcontrol, timeout)
+        {
+        }
+
+        public override decimal? ReadFromPort(SerialPort sp)
+        {
+            try
+            {
+                var nm = new byte[4] { 83, 73, 13, 10 };
+                sp.Write(nm, 0, 4);
+
+                var line = sp.ReadLine();
+                if (!string.IsNullOrEmpty(line))
+                {
+                    // Order matters: "kg" is tested before "g". The unit is searched in the whole
+                    // line, prefix included.
+                    string unit = line.Contains("kg") ? "kg" : line.Contains("lb") ? "lb" : line.Contains("g") ? "g" : line.Contains("t") ? "t" : string.Empty;
+                    // The value is expected to follow "S S". If it is missing, IndexOf is -1 and
+                    // the text is taken from index 2.
+                    var space = line.IndexOf("S S");
+                    line = line.Substring(space + 3, line.Length - (space + 3));
+                    space = line.IndexOf(unit);
+
+                    line = line.Substring(0, space + unit.Length).Trim();
+                    // Only digits, "," and "." are kept, so a sign is lost and negative readings
+                    // parse as positive.
+                    line = Regex.Replace(line, "[^\\d,.]", "");
+                    decimal weightNumber = decimal.Parse(line, new CultureInfo("en-US"));
+                    // Zero or negative values are returned without unit conversion.
+                    if (weightNumber > 0)
+                    {
+                        switch (unit)
+                        {
+                            case "kg":
+                                weightNumber = weightNumber * 1000M;
+                                break;
+                            case "g":
+                                weightNumber = weightNumber;
+                                break;
+                            case "t":
+                                weightNumber = weightNumber * 1000000M;
+                                break;
+                            case "lb":
+                                weightNumber = weightNumber * 0.453592M;
+                                break;
+                        }
+                    }
+
+
+                    // An empty reply skips this and returns -1. Exceptions also return -1 rather
+                    // than null.
+                    return weightNumber;
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+            }
+            finally
+            {
+                if (sp != null)
+                {
+                    sp.Close();
+                }
+            }
+
+            return -1;
+        }
+    }
+}

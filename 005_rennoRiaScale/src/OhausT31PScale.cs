@@ -1,0 +1,65 @@
+using System;
+using System.IO.Ports;
+
+namespace rennoRia.Scale
+{
+    /// <summary>
+    /// Ohaus T31P scale implementation
+    /// </summary>
+    public class OhausT31PScale : ComScale
+    {
+        public OhausT31PScale(string comPort, int baudRate, Parity parity, int dataBits, StopBits stopBits, string comFlowcontrol, int timeout) :
+            base(comPort, baudRate, parity, dataBits, stopBits, comFlowcontrol, timeout)
+        {
+        }
+
+        public override decimal? ReadFromPort(SerialPort sp)
+        {
+            decimal? weight = null;
+
+            var nm = new byte[4] { 73, 80, 13, 10 };
+            sp.Write(nm, 0, 4);
+
+            var line = sp.ReadLine();
+
+            // Expected layout: "<prefix> <weight> <unit>[? or space]...". A missing space gives
+            // IndexOf -1 and makes Substring throw.
+            if (!string.IsNullOrEmpty(line))
+            {
+                int space = line.IndexOf(" ", StringComparison.Ordinal);
+                line = line.Substring(space + 1, line.Length - (space + 1));
+                space = line.IndexOf(" ", StringComparison.Ordinal);
+                string weightReal = line.Substring(0, space);
+                line = line.Substring(space + 1, line.Length - (space + 1));
+                // A "?" takes precedence as the end of the unit, so the unit and a following "?"
+                // flag are separated.
+                space = line.IndexOf(line.Contains("?") ? "?" : " ", StringComparison.Ordinal);
+                string unit = line.Substring(0, space);
+                // Parsed with the current culture, unlike the other scales, so on a comma-decimal
+                // machine "1.5" is not read as 1.5.
+                var weightNumber = decimal.Parse(weightReal);
+
+                switch (unit)
+                {
+                    case "kg":
+                        weight = weightNumber * 1000M;
+                        break;
+                    case "g":
+                        weight = weightNumber;
+                        break;
+                    case "t":
+                        weight = weightNumber * 1000000M;
+                        break;
+                    case "lb":
+                        weight = weightNumber * 0.453592M;
+                        break;
+                    default:
+                       weight = weightNumber;
+                        break;
+                }
+            }
+
+            return weight;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Timers;
+
+namespace rennoRia.Scale
+{
+    public class RawTcpContinuousScale : BaseTcpScale<byte[]>
+    {
+        private byte[] RequestMessage { get; set; }
+        private int ReadDelay { get; set; }
+        private string RegexPattern { get; set; }
+
+        
+
+        public RawTcpContinuousScale(IPAddress ipAddress, int port, int timeout, byte[] requestMessage, int readDelay, string regexPattern)
+            : base(ipAddress, port, timeout)
+        {
+            RequestMessage = requestMessage;
+            ReadDelay = readDelay;
+            RegexPattern = regexPattern;
+        }
+
+        public override byte[] ReadFromStream(Stream stream)
+        {
+            var isRegexSearch = (!string.IsNullOrEmpty(RegexPattern));
+            var ansewer = string.Empty;
+            var receivedBytes = new byte[1024];
+            
+
+            if (isRegexSearch)
+            {
+                bool continueRead = true;
+                Regex regex = new Regex(RegexPattern);
+
+                while(continueRead)
+                { 
+                    stream.Read(receivedBytes, 0, 1024);
+                    ansewer += Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
+                    if (regex.IsMatch(ansewer))
+                        continueRead = false;
+                }
+            }
+            else
+            {
+                stream.Read(receivedBytes, 0, 1024);
+                ansewer = Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
+            }
+
+
+            if (string.IsNullOrEmpty(ansewer))
+            {
+                return null;
+            }
+
+            var resultBytes = Encoding.ASCII.GetBytes(ansewer);
+
+            return resultBytes;
+        }
+    }
+}

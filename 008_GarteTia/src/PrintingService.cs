@@ -1,0 +1,7 @@
+using System.ServiceProcess;
+using System.ServiceModel;
+using System.ServiceModel.Dispatcher;
+using GarteTia.PrintingService;
+
+namespace GarteTia {
+}

@@ -1,0 +1,11 @@
+namespace DorvaVik.Personalization
+{
+    /// <summary>
+    /// Whether a personalisation run reads from or writes to a unit.
+    /// </summary>
+    public enum PersonalizationMode
+    {
+        READ,
+        WRITE,
+    }
+}
