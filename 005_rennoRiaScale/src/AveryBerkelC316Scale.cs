@@ -56,9 +56,7 @@ namespace rennoRia.Scale
                         weight = weightNumber * 1000000M;
                         break;
                     case "lb":
-                        // Pounds are converted by 0.453592, which gives kilograms per pound, not
-                        // grams. For example, 10 lb gives 4.53592.
-                        weight = weightNumber * 0.453592M;
+                        weight = weightNumber * 453.592M;
                         break;
                     default:
                         weight = weightNumber;

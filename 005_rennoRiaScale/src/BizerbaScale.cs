@@ -45,7 +45,7 @@ namespace rennoRia.Scale
                             weight = weight * 1000 * 1000;
                             break;
                         case "lb":
-                            weight = weight * 0.453592M;
+                            weight = weight * 453.592M;
                             break;
                     }
 

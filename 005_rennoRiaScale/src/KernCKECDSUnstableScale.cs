@@ -41,7 +41,7 @@ namespace rennoRia.Scale
                         weight = weightPart * 1000000M;
                         break;
                     case "lb":
-                        weight = weightPart * 0.453592M;
+                        weight = weightPart * 453.592M;
                         break;
                     default:
                        weight = weightPart;

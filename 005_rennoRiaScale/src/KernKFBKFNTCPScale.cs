@@ -65,7 +65,7 @@ namespace rennoRia.Scale
                                 result = weight * 1000 * 1000;
                                 break;
                             case "lb":
-                                result = weight * 0.453592M;
+                                result = weight * 453.592M;
                                 break;
                         }
                     }

@@ -51,7 +51,7 @@ namespace rennoRia.Scale
                                 weightNumber = weightNumber * 1000000M;
                                 break;
                             case "lb":
-                                weightNumber = weightNumber * 0.453592M;
+                                weightNumber = weightNumber * 453.592M;
                                 break;
                         }
                     }

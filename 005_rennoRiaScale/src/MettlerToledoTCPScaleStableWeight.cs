@@ -65,7 +65,7 @@ namespace rennoRia.Scale
                                         convertedMessage = convertedMessage * 1000 * 1000;
                                         break;
                                     case "lb":
-                                        convertedMessage = convertedMessage * 0.453592M;
+                                        convertedMessage = convertedMessage * 453.592M;
                                         break;
                                 }
 

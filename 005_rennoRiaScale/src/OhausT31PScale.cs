@@ -51,7 +51,7 @@ namespace rennoRia.Scale
                         weight = weightNumber * 1000000M;
                         break;
                     case "lb":
-                        weight = weightNumber * 0.453592M;
+                        weight = weightNumber * 453.592M;
                         break;
                     default:
                        weight = weightNumber;

@@ -60,7 +60,7 @@ namespace rennoRia.Scale
                             weight = weightDecimal * 1000000M;
                             break;
                         case "lb":
-                            weight = weightDecimal * 0.453592M;
+                            weight = weightDecimal * 453.592M;
                             break;
                         default:
                             weight = weightDecimal;

@@ -59,7 +59,7 @@ namespace rennoRia.Scale.ComScales
                         weight2 = weightWert * 1000000M;
                         break;
                     case "lb":
-                        weight2 = weightWert * 0.453592M;
+                        weight2 = weightWert * 453.592M;
                         break;
                     default:
                         weight2 = weightWert;

@@ -46,7 +46,7 @@ namespace rennoRia.Scale.ComScales
                         weight = weightPart * 1000000M;
                         break;
                     case "lb":
-                        weight = weightPart * 0.453592M;
+                        weight = weightPart * 453.592M;
                         break;
                     default:
                         weight = weightPart;
