@@ -148,9 +148,9 @@ namespace IxroNor
                         object availableUpdateVersionRegistryValue = key.GetValue("AvailableUpdateVersion");
                         object firstUpdateTryRegistryValue = key.GetValue("FirstUpdateTry");
                         
-                        // A missing or non-QWord registry value counts as the first try, so the
-                        // wait starts at this tick.
-                        DateTime firstUpdateTry = firstUpdateTryRegistryValue is long 
+                        // A missing or non-QWord registry value, or one stored for another version,
+                        // counts as the first try, so the wait starts at this tick.
+                        DateTime firstUpdateTry = firstUpdateTryRegistryValue is long && AvailableUpdateVersion.Equals(availableUpdateVersionRegistryValue)
                             // restoring time fromn registry value/ticks
                             ? new DateTime((long) firstUpdateTryRegistryValue) 
                             // nothing in registry: first try 
@@ -163,9 +163,9 @@ namespace IxroNor
                         }
 
                         // The deadline only applies when the stored version matches the current
-                        // one; a newer update restarts the wait because the else branch overwrites
-                        // both values. Example: first try at 08:00 with 1440 minutes forces the
-                        // install at or after 08:00 the next day.
+                        // one; a newer update restarts the wait because its first try is taken as now
+                        // and the else branch overwrites both values. Example: first try at 08:00 with
+                        // 1440 minutes forces the install at or after 08:00 the next day.
                         if (AvailableUpdateVersion.Equals(availableUpdateVersionRegistryValue) 
                             && firstUpdateTry.AddMinutes(_forceUpdateMaxMinutes) <= DateTime.Now)
                         {
