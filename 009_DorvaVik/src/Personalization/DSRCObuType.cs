@@ -21,7 +21,7 @@ namespace DorvaVik.Personalization
             // error: <stderr>".
             return String.Format(
                 "{0} \"{1}\" exited with processcode:{2}, error: {3}",
-                (mode == PersonalizationMode.Read ? "Read from OBU" : "Personalization"), processExecutableFilePath, processResult.ExitCode, processResult.ErrorText);
+                (mode == PersonalizationMode.READ ? "Read from OBU" : "Personalization"), processExecutableFilePath, processResult.ExitCode, processResult.ErrorText);
         }
 
         protected override ObuResult ParseReadFile(string readInputFilePath)

@@ -85,7 +85,7 @@ namespace DorvaVik.Personalization
                 catch { }
             }            
 
-            // Example: a read that exits with code 3 and no XML error gives "ERROR-Read (3) "
+            // Example: a read that exits with code 3 and no XML error gives "ERROR-READ (3) "
             // followed by the process error text.
             return String.Format("ERROR-{0} ({1}) {2}", mode, processResult.ExitCode, gpdaErrorFromXml ?? processResult.ErrorText);
         }

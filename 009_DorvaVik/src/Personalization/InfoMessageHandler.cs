@@ -319,6 +319,10 @@ namespace DorvaVik.Personalization
 
         private void SetBaseParameters(string personalizationXml)
         {
+            if (personalizationXml != PersonalizationXml)
+            {
+                _personalizationXmlDocument = null;
+            }
             PersonalizationXml = personalizationXml;
         }
 
@@ -407,8 +411,7 @@ namespace DorvaVik.Personalization
                 throw new Exception("Missing PersonalizationXml");
             }
 
-            // The cached document is returned even after a later call sets different XML, so the
-            // first document loaded stays in use for the life of the instance.
+            // The cached document is dropped when a later call sets different XML.
             if (_personalizationXmlDocument != null)
             {
                 return _personalizationXmlDocument;

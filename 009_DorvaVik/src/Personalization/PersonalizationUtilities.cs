@@ -151,7 +151,7 @@ namespace DorvaVik.Personalization
             {
                 path = ".";
             }
-            return path.Replace('/', '\\');
+            return path.Replace('/', Path.DirectorySeparatorChar);
         }
 
         public static bool IsFileLocked(FileInfo file)
