@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Configuration;
 using System.Net;
+using System.ServiceModel;
 using System.ServiceProcess;
 using System.Threading;
 using System.Xml;
@@ -33,6 +34,8 @@ namespace GarteTia
 		private DirectoryErrorListenerManager[] _addressErrorDirectoryListenerManager;
 
 		private ExportListenerManager[] _exportListenerManager;
+
+		private ServiceHost _printingServiceHost;
 
 		public static bool HttpProxyExceptionOccured;
 
@@ -194,7 +197,7 @@ namespace GarteTia
 			var addressEncoding = ConfigurationManager.AppSettings["AddressImportEncoding"];
 			var addressIgnoreFileExtensions = ConfigurationManager.AppSettings["AddressImportIgnoreFileExtensions"];
 			var addressFileExchangePort = ConfigurationManager.AppSettings["AddressImportFileExchangePort"];
-			var addressPauseDuration = string.IsNullOrEmpty(ConfigurationManager.AppSettings["AddressImportPauseDuration"]) ? 60 : int.Parse(ConfigurationManager.AppSettings["AddressImportPauseDuration"]) * 1000;
+			var addressPauseDuration = (string.IsNullOrEmpty(ConfigurationManager.AppSettings["AddressImportPauseDuration"]) ? 60 : int.Parse(ConfigurationManager.AppSettings["AddressImportPauseDuration"])) * 1000;
 
 			// Specific Variables for the Ausgabe
 			string exportDirectoryPath = ConfigurationManager.AppSettings["ExportDirectoryPath"];
@@ -293,7 +296,7 @@ namespace GarteTia
 					addressEncoding = ConfigurationManager.AppSettings["AddressImportEncoding" + clientCounter];
 					addressIgnoreFileExtensions = ConfigurationManager.AppSettings["AddressImportIgnoreFileExtensions" + clientCounter];
 					addressFileExchangePort = ConfigurationManager.AppSettings["AddressImportFileExchangePort" + clientCounter];
-					addressPauseDuration = string.IsNullOrEmpty(ConfigurationManager.AppSettings["AddressImportPauseDuration" + clientCounter]) ? 60 : int.Parse(ConfigurationManager.AppSettings["AddressImportPauseDuration" + clientCounter]) * 1000;
+					addressPauseDuration = (string.IsNullOrEmpty(ConfigurationManager.AppSettings["AddressImportPauseDuration" + clientCounter]) ? 60 : int.Parse(ConfigurationManager.AppSettings["AddressImportPauseDuration" + clientCounter])) * 1000;
 
 					exportDirectoryPath = ConfigurationManager.AppSettings["ExportDirectoryPath" + clientCounter];
 					exportFileExchangePort = ConfigurationManager.AppSettings["ExportFileExchangePort" + clientCounter];
@@ -503,7 +506,7 @@ namespace GarteTia
 						{
 							_addressErrorDirectoryListenerManager[clientCounter] = new DirectoryErrorListenerManager(addressDirectoryPath, mailQueuePauseDuration, "Address", mail);
 							_addressErrorDirectoryListenerWorker[clientCounter] = new BackgroundWorker { WorkerSupportsCancellation = true };
-							_addressErrorDirectoryListenerWorker[clientCounter].DoWork += ShipmentErrorDirectoryListenerOnDoWork;
+							_addressErrorDirectoryListenerWorker[clientCounter].DoWork += AddressErrorDirectoryListenerOnDoWork;
 							_addressErrorDirectoryListenerWorker[clientCounter].RunWorkerAsync(clientCounter);
 						}
 					}
@@ -521,6 +524,14 @@ namespace GarteTia
 						_exportListenerWorker[clientCounter].RunWorkerAsync(clientCounter);
 					}
 				}
+			}
+			// The report printing endpoint (PrintingService.Print) is hosted at PeripheralServiceUrl.
+			if (peripheralServiceActive)
+			{
+				activeServices += "PeripheralService, ";
+				_printingServiceHost = new ServiceHost(typeof(PrintingService.PrintingService));
+				_printingServiceHost.AddServiceEndpoint(typeof(IPrintingService), new BasicHttpBinding(), peripheralServiceUrl);
+				_printingServiceHost.Open();
 			}
 			// This cuts the last two characters, which removes the trailing ", " after the last
 			// service name. When no service is active it removes the two spaces after the colon
@@ -659,6 +670,39 @@ namespace GarteTia
 						// failure count in seconds, capped at one minute: 1 gives 1 s, 2 gives 4
 						// s, 3 gives 9 s, and 8 or more gives 60 s. A success resets the count, so
 						// the next ProcessQueue call runs without any sleep.
+						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				ManagerBase.LogException(ex);
+			}
+		}
+		private void AddressErrorDirectoryListenerOnDoWork(object sender, DoWorkEventArgs doWorkEventArgs)
+		{
+			try
+			{
+				Int32 sleepDuration = 0;
+				int clientCounter = (int)doWorkEventArgs.Argument;
+
+				while (_addressErrorDirectoryListenerWorker != null && !_addressErrorDirectoryListenerWorker[clientCounter].CancellationPending)
+				{
+					try
+					{
+						_addressErrorDirectoryListenerManager[clientCounter].ProcessQueue();
+						sleepDuration = 0;
+					}
+					catch (Exception ex)
+					{
+						if (!ManagerBase.IsServerTimeoutException(ex))
+						{
+							sleepDuration++;
+							ManagerBase.LogException(ex);
+						}
+					}
+					if (sleepDuration > 0)
+					{
 						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
 					}
 				}
@@ -808,6 +852,13 @@ namespace GarteTia
 					if (worker != null)
 						worker.CancelAsync();
 				}
+			foreach (var workers in new[] { _shipmentErrorDirectoryListenerWorker, _addressErrorDirectoryListenerWorker })
+				if (workers != null)
+					foreach (BackgroundWorker worker in workers)
+					{
+						if (worker != null)
+							worker.CancelAsync();
+					}
 
 			// Nulling the arrays also ends the loops through their null check in the DoWork
 			// handlers.
@@ -816,6 +867,13 @@ namespace GarteTia
 			_shipmentDirectoryListenerWorker = null;
 			_addressDirectoryListenerWorker = null;
 			_exportListenerWorker = null;
+			_shipmentErrorDirectoryListenerWorker = null;
+			_addressErrorDirectoryListenerWorker = null;
+
+			// The report printing endpoint closes with the service.
+			if (_printingServiceHost != null)
+				_printingServiceHost.Close();
+			_printingServiceHost = null;
 
 			// The logger is reset last, so the stop message above is still written.
 			Logger.Reset();

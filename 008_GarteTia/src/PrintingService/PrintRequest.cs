@@ -3,7 +3,7 @@ namespace GarteTia.PrintingService
     using System.Collections.Generic;
     using Core.Model.Printing;
 
-    public class PrintRequest : IPrintJob
+    public partial class PrintRequest : IPrintJob
     {
         public Printer Printer { get; set; }
 

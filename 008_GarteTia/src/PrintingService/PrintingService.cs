@@ -11,7 +11,7 @@ namespace GarteTia.PrintingService
     /// response graphs.
     /// </summary>
     [ServiceBehavior(MaxItemsInObjectGraph = 2147483647)]
-    public class PrintingService : IPrintingService
+    public partial class PrintingService : IPrintingService
     {
         public PrintResponse Print(PrintRequest request)
         {

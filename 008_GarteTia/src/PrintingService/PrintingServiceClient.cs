@@ -4,7 +4,7 @@ namespace GarteTia.PrintingService {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class PrintingServiceClient : System.ServiceModel.ClientBase<IPrintingService>, IPrintingService {
+    public partial class PrintingServiceClient : System.ServiceModel.ClientBase<IPrintingService>, IPrintingService {
         
         public PrintingServiceClient() {
         }
