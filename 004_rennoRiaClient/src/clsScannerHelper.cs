@@ -5,7 +5,7 @@ using System.Text;
 using System;
 using rennoRia.Scale;
 
-namespace rennoRia.Client
+namespace cyleto.WebPeripherals.Scanning
 {
     public class ScannerHelper
     {
@@ -81,10 +81,10 @@ namespace rennoRia.Client
                         break;
                     case SocketAsyncOperation.Receive:
                         var buffer = Encoding.UTF8.GetString(_SockArgs.Buffer, _SockArgs.Offset, _SockArgs.BytesTransferred);
-                        // A read containing the heartbeat marker produces no barcode. Other reads
-                        // may carry several codes separated by "<BR>", each raised as its own
-                        // event.
-                        if (false == string.IsNullOrEmpty(buffer) && false == buffer.Contains(HeartbeatString))
+                        // The heartbeat marker is no barcode; a read may carry it beside codes. Reads
+                        // may carry several codes separated by "<BR>", each raised as its own event.
+                        buffer = buffer.Replace(HeartbeatString, string.Empty);
+                        if (false == string.IsNullOrEmpty(buffer))
                         {
                             var splitter = new[] { "<BR>" };
                             var spLst = buffer.Split(splitter, StringSplitOptions.RemoveEmptyEntries);
@@ -172,6 +172,9 @@ namespace rennoRia.Client
                 _SleepTimer = _SleepTimer >= 32 ? _SleepTimer : _SleepTimer * 2;
                 if (null != _Scanner)
                 {
+                    // A socket whose connect failed can't connect again: each retry takes a new one.
+                    _Socket.Close();
+                    _Socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     _Socket.ConnectAsync(_SockArgs);
                 }
             }
