@@ -3,7 +3,9 @@ using System;
 using System.Collections.Specialized;
 using System.Configuration;
 using System.Configuration.Internal;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Threading;
 
@@ -16,29 +18,44 @@ namespace NetFxHost
             var configSystem = (IInternalConfigSystem)typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             typeof(ConfigurationManager).GetMethod("ChangeConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic)
                 .Invoke(null, new object[] { new WritableAppSettings(configSystem) });
-            // The dispatcher pump comes with the WinForms loop: once the program loads WinForms (and
-            // a display is there), its first idle starts the pump.
-            AppDomain.CurrentDomain.AssemblyLoad += (sender, e) =>
+            // The dispatcher's work is run on the thread of the program's first window, inside its
+            // WinForms loop, every 50 ms. Nothing is done before the program loads WinForms and opens a window.
+            _pumpTimer = new System.Threading.Timer(state =>
             {
-                if (e.LoadedAssembly.GetName().Name == "System.Windows.Forms" && Environment.GetEnvironmentVariable("DISPLAY") != null)
-                    HookIdle();
-            };
+                // One pump at a time; one that never ran (its window closed first) is given up after 2 s.
+                if (Interlocked.CompareExchange(ref _pumpPending, 1, 0) != 0 && (DateTime.UtcNow - _pumpPosted).TotalSeconds < 2)
+                    return;
+                _pumpPending = 1;
+                _pumpPosted = DateTime.UtcNow;
+                try
+                {
+                    if (!(WinFormsLoaded() && PumpOnWindowThread()))
+                        _pumpPending = 0;
+                }
+                catch (Exception)
+                {
+                    // A window that closes meanwhile: the next round takes another.
+                    _pumpPending = 0;
+                }
+            }, null, 50, 50);
         }
 
-        private static void HookIdle()
+        private static System.Threading.Timer _pumpTimer;
+        private static int _pumpPending;
+        private static DateTime _pumpPosted;
+        private static bool _winFormsLoaded;
+
+        private static bool WinFormsLoaded()
         {
-            Application.Idle += StartDispatcherPump;
+            return _winFormsLoaded = _winFormsLoaded || AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetName().Name == "System.Windows.Forms");
         }
 
-        /// <summary>
-        /// On the first idle of the WinForms loop: a WinForms timer runs the dispatcher's due work
-        /// (down to background priority) every 50 ms on the loop's thread.
-        /// </summary>
-        private static void StartDispatcherPump(object sender, EventArgs e)
+        private static bool PumpOnWindowThread()
         {
-            Application.Idle -= StartDispatcherPump;
-            var pump = new Timer { Interval = 50 };
-            pump.Tick += (s, args) =>
+            Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.IsHandleCreated);
+            if (window == null)
+                return false;
+            window.BeginInvoke(new Action(() =>
             {
                 var frame = new DispatcherFrame();
                 Dispatcher.CurrentDispatcher.BeginInvoke(DispatcherPriority.Background, new DispatcherOperationCallback(f =>
@@ -46,9 +63,22 @@ namespace NetFxHost
                     ((DispatcherFrame)f).Continue = false;
                     return null;
                 }), frame);
-                Dispatcher.PushFrame(frame);
-            };
-            pump.Start();
+                try
+                {
+                    Dispatcher.PushFrame(frame);
+                }
+                catch (Exception ex)
+                {
+                    // As on .NET Framework, an error in the dispatcher's work is an error of the WinForms
+                    // loop (ThreadException or its dialog); Mono's dispatcher wraps it in a TargetInvocationException.
+                    Application.OnThreadException(ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex);
+                }
+                finally
+                {
+                    _pumpPending = 0;
+                }
+            }));
+            return true;
         }
 
         /// <summary>
