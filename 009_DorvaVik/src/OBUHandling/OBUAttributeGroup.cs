@@ -44,9 +44,9 @@ namespace DorvaVik.OBUHandling
         /// <summary>
         /// Replaced by the alphabet indicator's encoding during a build, so the plate number that
         /// follows is encoded with it; this relies on the indicator coming before the number in
-        /// AttributeList.
+        /// AttributeList. Without an indicator it is Latin alphabet No. 1, on every platform.
         /// </summary>
-        public Encoding enc = Encoding.Default;
+        public Encoding enc = Encoding.GetEncoding("ISO-8859-1");
 
         /// <summary>
         /// Unknown child names are ignored; a missing or unparsable "empty" leaves the flag false.
