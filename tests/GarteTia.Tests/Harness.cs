@@ -132,8 +132,10 @@ namespace GarteTia.Tests
         public static void Drop(string directory, string name, string content)
         {
             Directory.CreateDirectory(directory);
-            File.WriteAllText(Path.Combine(directory, name + ".part"), content);
-            File.Move(Path.Combine(directory, name + ".part"), Path.Combine(directory, name));
+            // Written beside the watched folder and moved in, so no pass sees a half-written file.
+            var part = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".part");
+            File.WriteAllText(part, content);
+            File.Move(part, Path.Combine(directory, name));
         }
 
         /// <summary>Waits up to 30 s for the condition.</summary>

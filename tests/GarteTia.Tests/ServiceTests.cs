@@ -58,7 +58,7 @@ namespace GarteTia.Tests
                 }
                 Directory.CreateDirectory(h.ShipmentDirectory);
                 if (name.EndsWith(".xlsx"))
-                    WriteXlsx(Path.Combine(h.ShipmentDirectory, name), (Header.TrimEnd('\n').Split(';'))); // header row only, rows below
+                    WriteXlsx(Path.Combine(h.ShipmentDirectory, name), (Header.TrimEnd('\n').Split(';')));
                 h.Start();
                 if (name.EndsWith(".csv")) Harness.Drop(h.ShipmentDirectory, name, Csv(Shipments));
                 if (name.EndsWith(".xml")) Harness.Drop(h.ShipmentDirectory, name, Xml(Shipments));

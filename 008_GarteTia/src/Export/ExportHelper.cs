@@ -19,8 +19,6 @@ namespace GarteTia.Export
         /// <param name="parameters">The report parameters.</param>
         public static DataSet GetData(string dataSource, Guid id, string contentKey, IDictionary<string, string> parameters)
         {
-            if (!string.IsNullOrEmpty(dataSource))
-                throw new NotSupportedException("Report data is only taken from the request here; no data source \"" + dataSource + "\".");
             var dataSet = new DataSet("Report");
             var table = dataSet.Tables.Add(contentKey);
             table.Columns.Add("ID", typeof(Guid));

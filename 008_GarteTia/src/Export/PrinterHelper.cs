@@ -35,8 +35,6 @@ namespace GarteTia.Export.ExportHelpers
         /// <param name="id">The id of the object the report shows.</param>
         public void PrintReport(DataSet data, string id)
         {
-            if (ShowPrintersListForm)
-                throw new NotSupportedException("The service shows no printer selection form.");
             if (Printers == null || Printers.Count == 0)
                 throw new InvalidOperationException("No printer is given for the report.");
             var report = Render(data, id);
