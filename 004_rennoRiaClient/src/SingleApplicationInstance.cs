@@ -3,6 +3,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -10,9 +11,10 @@ using System.Windows.Forms;
 namespace rennoRia.Client
 {
     /// <summary>
-    /// Keeps one running instance of a program per user. The first start listens on a local socket
-    /// named after the program. A later start connects to it, which asks the running instance to
-    /// bring its main form to the front, and ends without starting the application.
+    /// Keeps one running instance of a program per installation and user. The first start listens on
+    /// a local socket named after the program, its folder and the user. A later start connects to it,
+    /// which asks the running instance to bring its main form to the front, and ends without starting
+    /// the application.
     /// </summary>
     public static class SingleApplicationInstance
     {
@@ -27,7 +29,13 @@ namespace rennoRia.Client
 
         public static void StartApplication(Action startApplication)
         {
-            var endPoint = new LocalEndPoint("rennoRia.Client." + Assembly.GetEntryAssembly().GetName().Name + "." + Environment.UserName);
+            // The folder goes in as a hash, since Mono takes socket names of up to 106 bytes; with or
+            // without its final separator (a start through NetFxHost or directly), it is the same folder.
+            byte[] folder = Encoding.UTF8.GetBytes(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\'));
+            string installation;
+            using (var sha1 = SHA1.Create())
+                installation = BitConverter.ToString(sha1.ComputeHash(folder)).Replace("-", "");
+            var endPoint = new LocalEndPoint("rennoRia.Client." + Assembly.GetEntryAssembly().GetName().Name + "." + installation + "." + Environment.UserName);
             using (var listener = new Socket(AddressFamily.Unix, SocketType.Stream, ProtocolType.Unspecified))
             {
                 try

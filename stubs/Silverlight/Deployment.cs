@@ -26,21 +26,18 @@ namespace System.Windows
             _dispatcher = dispatcher;
         }
 
-        public void BeginInvoke(Action a) => BeginInvoke((Delegate)a);
-
-        public void BeginInvoke(Delegate d, params object[] args)
+        public void BeginInvoke(Action a)
         {
             _dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() =>
             {
                 try
                 {
-                    d.DynamicInvoke(args);
+                    a();
                 }
                 catch (Exception ex)
                 {
-                    Exception inner = ex is Reflection.TargetInvocationException ? ex.InnerException : ex;
-                    if (Application.Current == null || !Application.Current.OnUnhandledException(inner))
-                        Console.Error.WriteLine("Unhandled exception in the plug-in: " + inner);
+                    if (Application.Current == null || !Application.Current.OnUnhandledException(ex))
+                        Console.Error.WriteLine("Unhandled exception in the plug-in: " + ex);
                 }
             }));
         }

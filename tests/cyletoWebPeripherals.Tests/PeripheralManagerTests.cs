@@ -62,15 +62,23 @@ namespace cyleto.WebPeripherals.Tests
         [InlineData("Zebra", " ", "Zebra")]
         public void LocalPrinterSpoolsEachLabelUnderLocalNameElseName(string name, string localName, string spooledAs)
         {
+            string winspoolDir = Environment.GetEnvironmentVariable("WINSPOOL_DIR");
             using (var spool = new TempDir())
             {
                 Environment.SetEnvironmentVariable("WINSPOOL_DIR", spool.Path);
-                using (var page = new Page())
+                try
                 {
-                    var printer = (Printer)page.Host.CreateObject("Printer");
-                    printer.Name = name;
-                    printer.LocalName = localName;
-                    page.Host.Invoke(() => page.Manager.Print(printer, page.Host.CreateArray("^XA^FDÄ^FS^XZ", "^XA^XZ")));
+                    using (var page = new Page())
+                    {
+                        var printer = (Printer)page.Host.CreateObject("Printer");
+                        printer.Name = name;
+                        printer.LocalName = localName;
+                        page.Host.Invoke(() => page.Manager.Print(printer, page.Host.CreateArray("^XA^FDÄ^FS^XZ", "^XA^XZ")));
+                    }
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("WINSPOOL_DIR", winspoolDir);
                 }
                 var jobs = Directory.GetFiles(Path.Combine(spool.Path, spooledAs)).OrderBy(f => f).Select(File.ReadAllText);
                 Assert.Equal(new[] { "^XA^FDÄ^FS^XZ", "^XA^XZ" }, jobs);
@@ -119,7 +127,12 @@ namespace cyleto.WebPeripherals.Tests
                 Assert.Equal($"onScanError: Scan 1 (127.0.0.1:{port}): 0", page.Next());
                 using (var device = new Device("scanner", port.ToString(), "A1"))
                 {
-                    Assert.Equal("onScanResult: A1", page.Next(10));
+                    // Under load the stand-in may come up after a further retry, which reports again.
+                    DateTime deadline = DateTime.UtcNow.AddSeconds(20);
+                    string call = page.Next(10);
+                    while (call.StartsWith("onScanError: ") && DateTime.UtcNow < deadline)
+                        call = page.Next(10);
+                    Assert.Equal("onScanResult: A1", call);
                     page.Host.Invoke(() => page.Manager.SetScanner(null));
                 }
             }

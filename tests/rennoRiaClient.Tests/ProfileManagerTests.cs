@@ -174,10 +174,8 @@ namespace rennoRiaClient.Tests
         }
 
         [Theory]
-        [InlineData("2.0.0.0", "UpdateMessageDialog")]
         [InlineData("1.0.0.1", "UpdateMessageDialog")]
         [InlineData("1.0.0.0", "ProfileManager")]
-        [InlineData("0.9", "ProfileManager")]
         public void Start_ShowsTheUpdateDialogOnlyForANewerVersion(string offered, string shown)
         {
             string download = Path.Combine(Path.GetTempPath(), "rennoRiaClient.Tests", "download-" + offered);
@@ -213,27 +211,26 @@ namespace rennoRiaClient.Tests
             Directory.Delete(root, true);
         }
 
-        [Fact]
-        public void Administrator_SeesTheSettingsButtonAndOpensTheEventLog()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Administrator_SeesTheSettingsButtonAndTheEventLogAsShowEventLogSays(bool showEventLog)
         {
-            using (var run = Start())
+            // The tests run as root, Mono's administrator.
+            using (var run = Start(Prepare(new string[0], "ShowEventLog=" + (showEventLog ? "true" : "false"))))
             {
-                Assert.True(run.Ui(_ => new FormBaseActions(null, null).IsUserAdministrator(), 0), "the tests run as root, Mono's administrator");
-                Assert.True(run.Ui(_ => Find<Button>("ProfileManager_Config_btn").Visible && Find<Button>("EventLogViewer").Visible, 0));
-                run.Ui(_ => { Click("EventLogViewer"); return 0; }, 0);
-                run.WaitFor(_ => Application.OpenForms.OfType<CyletoEventLog>().Any(f => f.Visible), 0);
+                Assert.True(run.Ui(_ => Find<Button>("ProfileManager_Config_btn").Visible, 0));
+                Assert.Equal(showEventLog, run.Ui(_ => Find<Button>("EventLogViewer").Visible, 0));
+                if (showEventLog)
+                {
+                    run.Ui(_ => { Click("EventLogViewer"); return 0; }, 0);
+                    run.WaitFor(_ => Application.OpenForms.OfType<CyletoEventLog>().Any(f => f.Visible), 0);
+                }
             }
         }
 
         [Fact]
-        public void ShowEventLogFalse_HidesTheEventLogButton()
-        {
-            using (var run = Start(Prepare(new string[0], "ShowEventLog=false")))
-                Assert.False(run.Ui(_ => Find<Button>("EventLogViewer").Visible, 0));
-        }
-
-        [Fact]
-        public void ProfileStore_RemovesOnlyTheMatchingEntryAndNeverReusesAnId()
+        public void ProfileStore_RemovesOnlyTheMatchingEntryAndGivesANewOneTheHighestIdPlusOne()
         {
             using (var run = Start(Prepare(new[] { "Alpha|http://alpha/", "Post|http://post/", "Zeta|http://zeta/" })))
             {

@@ -86,13 +86,17 @@ namespace rennoRiaClient.Tests
             return _main.Join(seconds * 1000);
         }
 
-        /// <summary>Closes the program's windows, as the user would, and waits for Main to end.</summary>
+        /// <summary>
+        /// Closes the program's windows, as the user would, and waits for Main to end. A modal dialog
+        /// shown before the main form's loop runs closes alone, so the windows after it are closed again.
+        /// </summary>
         public void Close()
         {
-            if (_main.IsAlive)
+            for (int round = 0; round < 3 && _main.IsAlive; round++)
             {
                 _probe.CloseAll();
-                WaitForExit();
+                for (int i = 0; i < 50 && _main.IsAlive; i++)
+                    Thread.Sleep(100);
             }
         }
 
@@ -102,6 +106,12 @@ namespace rennoRiaClient.Tests
             try
             {
                 AppDomain.Unload(_domain);
+            }
+            catch (Exception)
+            {
+            }
+            try
+            {
                 if (_ownsFolder)
                     Directory.Delete(Folder, true);
             }

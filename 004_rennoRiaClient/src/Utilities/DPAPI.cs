@@ -13,20 +13,17 @@ namespace rennoRia.Client.Utilities
         public enum KeyType
         {
             /// <summary>Only the current user can decrypt.</summary>
-            UserKey = 1,
-            /// <summary>Every user of this machine can decrypt.</summary>
-            MachineKey
+            UserKey = 1
         }
 
         public static string Encrypt(KeyType keyType, string plainText, string entropy)
         {
-            byte[] cipher = ProtectedData.Protect(Encoding.UTF8.GetBytes(plainText ?? string.Empty), GetEntropy(entropy),
-                keyType == KeyType.MachineKey ? DataProtectionScope.LocalMachine : DataProtectionScope.CurrentUser);
+            byte[] cipher = ProtectedData.Protect(Encoding.UTF8.GetBytes(plainText ?? string.Empty), GetEntropy(entropy), DataProtectionScope.CurrentUser);
             return Convert.ToBase64String(cipher);
         }
 
         /// <summary>
-        /// Decrypts a cipher text of either key type. ProtectedData keeps no description, so
+        /// Decrypts a cipher text of the current user. ProtectedData keeps no description, so
         /// <paramref name="description"/> is empty. An empty cipher text holds nothing and gives an
         /// empty text; a wrong entropy or key throws a CryptographicException.
         /// </summary>
@@ -37,15 +34,7 @@ namespace rennoRia.Client.Utilities
                 return string.Empty;
 
             byte[] cipher = Convert.FromBase64String(cipherText);
-            byte[] plain;
-            try
-            {
-                plain = ProtectedData.Unprotect(cipher, GetEntropy(entropy), DataProtectionScope.CurrentUser);
-            }
-            catch (CryptographicException)
-            {
-                plain = ProtectedData.Unprotect(cipher, GetEntropy(entropy), DataProtectionScope.LocalMachine);
-            }
+            byte[] plain = ProtectedData.Unprotect(cipher, GetEntropy(entropy), DataProtectionScope.CurrentUser);
             return Encoding.UTF8.GetString(plain);
         }
 
