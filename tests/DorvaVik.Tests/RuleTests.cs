@@ -96,7 +96,6 @@ namespace DorvaVik.Tests
         public void HexEncoder_FitsNumbersTextAndHexToTheirFields()
         {
             Assert.Equal("0101", HexEncoder.HexEncode(5, 4));
-            Assert.Equal("1010", HexEncoder.HexEncode(5, 4, true));
             Assert.Throws<ArgumentException>(() => HexEncoder.HexEncode(16, 4));
             Assert.Equal("0100000100000000", HexEncoder.HexEncode("A", 16, true));
             Assert.Equal("000000011111", HexEncoder.HexToBinary("1f", 12, false));

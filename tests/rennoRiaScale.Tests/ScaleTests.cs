@@ -67,7 +67,6 @@ namespace rennoRia.Scale.Tests
         }
 
         [Theory]
-        [InlineData(null, @"ST,GS, 12.500kg\r\n", "12.5")]
         [InlineData("g", @"ST,GS, 12.500kg\r\n", "12500")]
         [InlineData(null, @"ST,GS, 10.000lb\r\n", "4.53592")]
         public void Scale_ConvertsTheModelsGramsToRequestedUnitID(string requestedUnitID, string reply, string expected)

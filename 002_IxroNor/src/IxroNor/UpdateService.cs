@@ -153,7 +153,7 @@ namespace IxroNor
                         DateTime firstUpdateTry = firstUpdateTryRegistryValue is long && AvailableUpdateVersion.Equals(availableUpdateVersionRegistryValue)
                             // restoring time fromn registry value/ticks
                             ? new DateTime((long) firstUpdateTryRegistryValue) 
-                            // nothing in registry: first try 
+                            // nothing stored for this version: first try 
                             : DateTime.Now; 
 
                         // if a registry delay is in the future, use now!
