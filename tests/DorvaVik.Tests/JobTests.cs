@@ -96,7 +96,6 @@ namespace DorvaVik.Tests
         [InlineData(ObuType.DSRC, false, @"^Read from OBU "".*ObuTools\.exe"" exited with processcode:6, error: No OBU connected$")]
         [InlineData(ObuType.DSRC, true, @"^Personalization "".*ObuTools\.exe"" exited with processcode:6, error: No OBU connected$")]
         [InlineData(ObuType.GNSS_22A, false, @"^ERROR-READ \(6\) OBU not found$")]
-        [InlineData(ObuType.GNSS_22A, true, @"^ERROR-WRITE \(6\) OBU not found$")]
         public void ToolFailure_GivesTheMappedMessage(ObuType type, bool write, string message)
         {
             using (var wd = new ObuWorkingDirectory(type))

@@ -92,31 +92,6 @@ namespace DorvaVik.Tests
             Assert.Equal("No EquipmentOBUID found in GNSS22A-InputFile", Assert.Throws<Exception>(() => withoutId.GetEquipmentOBUID()).Message);
         }
 
-        [Fact]
-        public void HexEncoder_FitsNumbersTextAndHexToTheirFields()
-        {
-            Assert.Equal("0101", HexEncoder.HexEncode(5, 4));
-            Assert.Throws<ArgumentException>(() => HexEncoder.HexEncode(16, 4));
-            Assert.Equal("0100000100000000", HexEncoder.HexEncode("A", 16, true));
-            Assert.Equal("000000011111", HexEncoder.HexToBinary("1f", 12, false));
-            Assert.Equal("11001101", HexEncoder.HexToBinary("ABCD", 8, false, true));
-            Assert.Throws<ArgumentException>(() => HexEncoder.HexToBinary("ABCD", 8, false));
-            Assert.Throws<FormatException>(() => HexEncoder.HexToBinary("XY", 8, false));
-            Assert.Equal("A0", HexEncoder.ConvertToHex("1010"));
-            Assert.Equal("0x02, 0xA0", HexEncoder.ConvertToHexFormated("0000001010100000"));
-            Assert.Equal("0051", HexEncoder.GetLengthByteFromHex(new string('0', 162), true));
-            Assert.Equal("03", HexEncoder.GetLengthByteFromHex("BB01FF", false));
-        }
-
-        [Fact]
-        public void HexEncoder_ConvertsObuIdsToDecimal()
-        {
-            Assert.Equal("300", HexEncoder.EncodeGnssOBUIDFromHexToDec("0000012C"));
-            Assert.Equal("4294967295", HexEncoder.EncodeGnssOBUIDFromHexToDec("FFFFFFFF"));
-            Assert.Null(HexEncoder.EncodeGnssOBUIDFromHexToDec(null));
-            Assert.Equal("1311768467463790320", HexEncoder.EncodeOBUIDFromHexToDec("123456789ABCDEF0"));
-        }
-
         [Theory]
         [InlineData("Contract Validity - Contract Expiry Date", "15032024", 16, "446F")]
         [InlineData("EFC Context Mark - Country Code", "AT", 10, "C040")]

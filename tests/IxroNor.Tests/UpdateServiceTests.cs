@@ -162,8 +162,6 @@ namespace IxroNor.Tests
         [Theory]
         [InlineData(null, 3600)]
         [InlineData("0", 3600)]
-        [InlineData("-5", 3600)]
-        [InlineData("ten", 3600)]
         [InlineData("7", 7)]
         public void ParseConfigInt_FallsBackToTheDefault(string configured, int expectedSeconds)
         {

@@ -14,9 +14,9 @@ namespace cyleto.WebPeripherals.Tests
         public readonly PeripheralManager Manager;
         private readonly BlockingCollection<string> _calls = new BlockingCollection<string>();
 
-        public Page(bool elevatedPermissions = false)
+        public Page()
         {
-            Host = PluginHost.Start<App>(elevatedPermissions);
+            Host = PluginHost.Start<App>();
             Host.Window.SetProperty("onScanResult", new Action<ScanResult>(r => _calls.Add("onScanResult: " + r.RawData)));
             Host.Window.SetProperty("onScanError", new Action<ScanResult>(r => _calls.Add("onScanError: " + r.RawData)));
             Host.Window.SetProperty("eval", new Func<string, object>(code => { _calls.Add("eval: " + code); return null; }));

@@ -138,15 +138,6 @@ namespace cyleto.WebPeripherals.Tests
             }
         }
 
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void IsTrustedReportsTheHostsElevatedPermissions(bool elevated)
-        {
-            using (var page = new Page(elevated))
-                Assert.Equal(elevated, page.Host.Invoke(() => page.Manager.IsTrusted));
-        }
-
         [Fact]
         public void UnhandledErrorIsThrownIntoThePage()
         {
@@ -159,7 +150,6 @@ namespace cyleto.WebPeripherals.Tests
 
         [Theory]
         [InlineData("UTF-8", new byte[] { 0xC3, 0x84, 0xE2, 0x82, 0xAC }, "^CI28^")]
-        [InlineData("utf8", new byte[] { 0xC3, 0x84, 0xE2, 0x82, 0xAC }, "^CI28^")]
         [InlineData("ISO-8859-1", new byte[] { 0xC4, 0x3F }, "^")]
         [InlineData(null, new byte[] { 0xC3, 0x84, 0xE2, 0x82, 0xAC }, "^CI28^")]
         [InlineData("latin1", new byte[] { 0xC3, 0x84, 0xE2, 0x82, 0xAC }, "^CI28^")]

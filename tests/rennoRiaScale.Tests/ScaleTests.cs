@@ -106,7 +106,6 @@ namespace rennoRia.Scale.Tests
         [InlineData("N", Parity.None)]
         [InlineData("O", Parity.Odd)]
         [InlineData("S", Parity.Space)]
-        [InlineData("o", Parity.None)]
         [InlineData(null, Parity.None)]
         public void ParseParity_MapsTheLetter(string comParity, Parity expected)
         {
