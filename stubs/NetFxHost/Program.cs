@@ -4,9 +4,12 @@
 //   - ConfigurationManager.AppSettings is one writable in-memory collection, as on .NET Framework (Mono gives a
 //     read-only new copy on each read); RefreshSection reads the .config file again, as there;
 //   - the WPF dispatcher (WindowsBase, e.g. a DispatcherTimer) runs inside the WinForms message loop.
+// A service runs under mono-service, in mono-service's domain, with PROGRAM.exe.config:
+//   mono-service -l:LOCK -d:DIR NetFxHost.exe PROGRAM.exe [ARGS ...]
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 
 namespace NetFxHost
 {
@@ -20,8 +23,25 @@ namespace NetFxHost
                 Console.Error.WriteLine("usage: NetFxHost PROGRAM.exe [ARGS ...]");
                 return 2;
             }
+            if (!AppDomain.CurrentDomain.IsDefaultAppDomain())
+                return RunInThisDomain(args);
             AppDomain domain = CreateDomain(args[0]);
             return domain.ExecuteAssembly(Path.GetFullPath(args[0]), args.Skip(1).ToArray());
+        }
+
+        /// <summary>
+        /// Under mono-service (NetFxHost.exe is the service assembly), PROGRAM's Main runs in mono-service's
+        /// domain, where ServiceBase.Run works. That domain was made with NetFxHost.exe.config: PROGRAM.exe.config
+        /// is put into its setup before the first read, as SetData("APP_CONFIG_FILE") does on .NET Framework
+        /// (Mono ignores that).
+        /// </summary>
+        private static int RunInThisDomain(string[] args)
+        {
+            string exe = Path.GetFullPath(args[0]);
+            var setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            setup.ConfigurationFile = exe + ".config";
+            new FrameworkBehaviour().Install();
+            return AppDomain.CurrentDomain.ExecuteAssembly(exe, args.Skip(1).ToArray());
         }
 
         /// <summary>

@@ -108,24 +108,5 @@ namespace ShippingServer
             _store.Demand(clientID, orgUnitID);
             return _store.TakeShipments(clientID, orgUnitID);
         }
-
-        private static Exception NotServed()
-        {
-            return new NotSupportedException("This operation is not served by the stand-in.");
-        }
-
-        public GetShipmentIDsResponse GetShipmentIDs(GetShipmentIDsRequest request) { throw NotServed(); }
-        public GetShipmentIDByShipmentCodeResponse GetShipmentIDByShipmentCode(GetShipmentIDByShipmentCodeRequest request) { throw NotServed(); }
-        public ZoneModelGetRegionResponse ZoneModelGetRegion(ZoneModelGetRegionRequest request) { throw NotServed(); }
-        public CarrierGetRoutingResponse CarrierGetRouting(CarrierGetRoutingRequest request) { throw NotServed(); }
-        public ShipmentCreateTransportResponse ShipmentCreateTransport(ShipmentCreateTransportRequest request) { throw NotServed(); }
-        public ShipmentImportAndPrintLabelReturnNewColloListResponse ShipmentImportAndPrintLabelReturnNewColloList(ShipmentImportAndPrintLabelReturnNewColloListRequest request) { throw NotServed(); }
-        public ShipmentImportAndReturnLabelDataForNewColliResponse ShipmentImportAndReturnLabelDataForNewColli(ShipmentImportAndReturnLabelDataForNewColliRequest request) { throw NotServed(); }
-        public GetPackingLineByShipperRefResponse GetPackingLineByShipperRef(GetPackingLineByShipperRefRequest request) { throw NotServed(); }
-        public GetShipmentFinancialAccoutingRecordsResponse GetShipmentFinancialAccoutingRecords(GetShipmentFinancialAccoutingRecordsRequest request) { throw NotServed(); }
-        public SetStatusResponse SetStatus(SetStatusRequest request) { throw NotServed(); }
-        public ColloAddToShipmentAndPrintOrReturnLabelResponse ColloAddToShipmentAndPrintOrReturnLabel(ColloAddToShipmentAndPrintOrReturnLabelRequest request) { throw NotServed(); }
-        public ColloExportStatiForClientResponse ColloExportStatiForClient(ColloExportStatiForClientRequest request) { throw NotServed(); }
-        public StatusExportForClientResponse StatusExportForClient(StatusExportForClientRequest request) { throw NotServed(); }
     }
 }

@@ -92,9 +92,11 @@ namespace GarteTia.Tests
         {
             using (var h = new Harness())
             {
+                h.Settings["AddressImportingServiceActive0"] = "false";
                 File.WriteAllText(Path.Combine(h.Root, "GarteTiaSettings.config"),
                     "<Settings><AppSettings><add key=\"AddressImportingServiceActive0\" value=\"true\" /></AppSettings></Settings>");
-                h.Start(writableAppSettings: true);
+                h.StartProcess();
+                Assert.True(Harness.WaitFor(() => h.Log().Contains("Starting Services")), h.Log());
                 Assert.Contains("Starting Services:  AddressImportingService", h.Log());
             }
         }

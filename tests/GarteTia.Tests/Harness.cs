@@ -15,18 +15,20 @@ using Xunit;
 namespace GarteTia.Tests
 {
     /// <summary>
-    /// Runs the DataExchange service in its own application domain with a .config written for the
-    /// test, against the stand-ins: ShippingServer (in-process) and the Devices label printer
-    /// (a process), both on free ports of 127.0.0.1.
+    /// Runs the DataExchange service in its own application domain (or, as the README starts it, as a
+    /// mono-service process) with a .config written for the test, against the stand-ins: ShippingServer
+    /// (in-process) and the Devices label printer (a process), both on free ports of 127.0.0.1.
     /// </summary>
     public sealed class Harness : IDisposable
     {
         public const string Account = "1:10:GT-0001";
         private static readonly string BinDirectory = Path.GetDirectoryName(new Uri(typeof(Harness).Assembly.CodeBase).LocalPath);
+        private static readonly string Repository = Path.GetFullPath(Path.Combine(BinDirectory, "../../../.."));
 
         private readonly ShippingServer.Server _server;
         private Process _printer;
         private AppDomain _domain;
+        private string _lockFile;
 
         public string Root { get; } = Path.Combine(Path.GetTempPath(), "garte-" + Guid.NewGuid().ToString("N"));
         public int ServerPort { get; } = FreePort();
@@ -68,7 +70,7 @@ namespace GarteTia.Tests
 
         public void StartPrinter()
         {
-            var exe = Path.GetFullPath(Path.Combine(BinDirectory, "../../../../stubs/Devices/bin/Debug/Devices.exe"));
+            var exe = Path.Combine(Repository, "stubs/Devices/bin/Debug/Devices.exe");
             _printer = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" printer {1} \"{2}\"", exe, PrinterPort, PrinterDirectory))
             {
                 UseShellExecute = false, RedirectStandardOutput = true
@@ -77,22 +79,41 @@ namespace GarteTia.Tests
         }
 
         /// <summary>
-        /// Starts the service as its Start() does, with Settings as its appSettings; with
-        /// writableAppSettings, appSettings can be written as on .NET Framework (stubs/NetFxHost).
+        /// Starts the service as its Start() does, with Settings as its appSettings.
         /// </summary>
-        public void Start(bool writableAppSettings = false)
+        public void Start()
+        {
+            var configFile = Path.Combine(Root, "GarteTia.config");
+            WriteConfig(configFile);
+            _domain = AppDomain.CreateDomain("GarteTia-" + Guid.NewGuid().ToString("N"), null,
+                new AppDomainSetup { ApplicationBase = BinDirectory, ConfigurationFile = configFile });
+            _domain.DoCallBack(StartService);
+        }
+
+        /// <summary>
+        /// Starts the service as the README does, as a new process (mono-service NetFxHost.exe GarteTia.exe),
+        /// in a copy of the program's build folder whose GarteTia.exe.config holds Settings.
+        /// </summary>
+        public void StartProcess()
+        {
+            var program = Path.Combine(Root, "program");
+            Directory.CreateDirectory(program);
+            foreach (var file in Directory.GetFiles(Path.Combine(Repository, "008_GarteTia/src/bin/Debug")))
+                File.Copy(file, Path.Combine(program, Path.GetFileName(file)));
+            WriteConfig(Path.Combine(program, "GarteTia.exe.config"));
+            _lockFile = Path.Combine(Root, "GarteTia.lock");
+            Process.Start("mono-service", string.Format("-l:{0} -d:{1} {2} GarteTia.exe", _lockFile, program,
+                Path.Combine(Repository, "stubs/NetFxHost/bin/Debug/NetFxHost.exe"))).WaitForExit();
+        }
+
+        private void WriteConfig(string configFile)
         {
             var config = new XElement("configuration",
                 new XElement("appSettings", Settings.Select(s => new XElement("add", new XAttribute("key", s.Key), new XAttribute("value", s.Value)))),
                 new XElement("system.diagnostics", new XElement("trace", new XAttribute("autoflush", "true"),
                     new XElement("listeners", new XElement("add", new XAttribute("name", "log"),
                         new XAttribute("type", "System.Diagnostics.TextWriterTraceListener"), new XAttribute("initializeData", LogFile))))));
-            var configFile = Path.Combine(Root, "GarteTia.config");
             config.Save(configFile);
-            _domain = AppDomain.CreateDomain("GarteTia-" + Guid.NewGuid().ToString("N"), null,
-                new AppDomainSetup { ApplicationBase = BinDirectory, ConfigurationFile = configFile });
-            _domain.SetData("writableAppSettings", writableAppSettings);
-            _domain.DoCallBack(StartService);
         }
 
         public void Stop()
@@ -102,8 +123,6 @@ namespace GarteTia.Tests
 
         private static void StartService()
         {
-            if ((bool)AppDomain.CurrentDomain.GetData("writableAppSettings"))
-                new NetFxHost.FrameworkBehaviour().Install();
             var service = new DataExchangeService();
             AppDomain.CurrentDomain.SetData("service", service);
             service.Start();
@@ -166,6 +185,12 @@ namespace GarteTia.Tests
             {
                 try { Stop(); } catch { }
                 try { AppDomain.Unload(_domain); } catch { }
+            }
+            if (_lockFile != null && File.Exists(_lockFile))
+            {
+                // SIGTERM stops the service (OnStop); mono-service then deletes its lock file
+                Process.Start("kill", "-TERM " + File.ReadAllText(_lockFile).Trim()).WaitForExit();
+                WaitFor(() => !File.Exists(_lockFile));
             }
             _server.Dispose();
             if (_printer != null)

@@ -1,5 +1,5 @@
-// The ExcelDataReader 2.x API (namespace Excel) that DirectoryListenerManager uses, over the
-// ExcelDataReader 3.6.0 package: 3.x has the same readers but its AsDataSet lives in
+// Stand-in for the ExcelDataReader 2.x API (namespace Excel, not served) that 008's DirectoryListenerManager
+// uses, over the ExcelDataReader 3.6.0 package: 3.x has the same readers but its AsDataSet lives in
 // ExcelDataReader.DataSet, which is not served, so the sheets are read into a DataSet here.
 using System;
 using System.Data;
