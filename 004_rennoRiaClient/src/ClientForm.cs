@@ -37,8 +37,9 @@ namespace rennoRia.Client
             ChromeBrowser = new ChromiumWebBrowser(ConfigurationManager.AppSettings["WebsiteTarget"]) { Dock = DockStyle.Fill };
             Controls.Add(ChromeBrowser);
 
-            // The page reaches the network barcode scanner through this object.
-            ChromeBrowser.JavascriptObjectRepository.Register("scannerBridge", new ScannerBridge(), true, BindingOptions.DefaultBinder);
+            // The page reaches the network barcode scanner through this object, which hands the scans
+            // back to the page in this browser.
+            ChromeBrowser.JavascriptObjectRepository.Register("scannerBridge", new ScannerBridge(ChromeBrowser), true, BindingOptions.DefaultBinder);
 
             if (_profileManager != null)
             {

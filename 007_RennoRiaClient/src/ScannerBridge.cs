@@ -1,3 +1,5 @@
+using CefSharp;
+using CefSharp.WinForms;
 using cyleto.WebPeripherals.Scanning;
 using System;
 
@@ -6,6 +8,16 @@ namespace RennoRiaClient
 {
     public class ScannerBridge
     {
+        private readonly ChromiumWebBrowser _browser;
+
+        /// <summary>
+        /// The browser the bridge is registered in: its page gets the scans and offline reports.
+        /// </summary>
+        public ScannerBridge(ChromiumWebBrowser browser)
+        {
+            _browser = browser;
+        }
+
         public void SetScanner(Scanner scanner)
         {
             if (scanner == null)
@@ -35,8 +47,7 @@ namespace RennoRiaClient
         }
 
         /// <summary>
-        /// The offline result is passed with error set, so every offline event ends in an exception
-        /// raised inside the event handler.
+        /// The offline result ("Name (ip:port): N") is passed with error set.
         /// </summary>
         void ScannerHelper_ScannerOffline(object sender, EventArgs e)
         {
@@ -44,14 +55,11 @@ namespace RennoRiaClient
         }
 
         /// <summary>
-        /// Only error results are acted on; a normal scan returns without effect.
+        /// Hands the result to the page: onScanError for an offline report, else onScanResult.
         /// </summary>
         private void ReturnScanResult(ScanResult r, bool error)
         {
-            if (error)
-            {
-                throw new System.Exception("Result error!");
-            }
+            _browser.ExecuteScriptAsync(error ? "onScanError" : "onScanResult", r);
         }
     }
 }

@@ -1,6 +1,8 @@
 // Stand-in for CefSharp's IJavascriptObjectRepository: keeps the .NET objects bound for the page
-// by name. Invoke plays the page's call "name.method(args)", as the renderer would, on the
-// browser's thread; method names match case-insensitively (the page writes them camelCase).
+// by name. Invoke plays the page's call "name.method(args)"; method names match case-insensitively
+// (the page writes them camelCase). It runs the method on the browser's (UI) thread, where CefSharp
+// calls bound objects off the UI thread: scannerBridge.setScanner starts the scanner watchdog's DispatcherTimer,
+// which ticks only on a thread whose dispatcher runs, and here that is the UI thread (NetFxHost pumps it).
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
-/* Stand-in for Gdi32.dll's CreateRoundRectRgn (Windows GDI), which Mono lacks. Mapped from "Gdi32.dll"
- * by a <dllmap> in the program's .config. It returns a libgdiplus region (GpRegion*), which is what Mono's
- * Region.FromHrgn takes as a region handle: the rectangle (left, top) - (right, bottom) with corners
- * rounded by an ellipse of the given width and height. */
+/* Stand-in for Gdi32.dll's CreateRoundRectRgn (Windows GDI), which Mono lacks. Copied beside the program
+ * as libGdi32.so, the name Mono finds for "Gdi32.dll" without a <dllmap>. It returns a libgdiplus region
+ * (GpRegion*), which is what Mono's Region.FromHrgn takes as a region handle: the rectangle
+ * (left, top) - (right, bottom) with corners rounded by an ellipse of the given width and height. */
 #include <dlfcn.h>
 #include <stddef.h>
 

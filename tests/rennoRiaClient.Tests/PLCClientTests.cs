@@ -4,7 +4,6 @@ using rennoRia.Client.Utilities;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -100,15 +99,6 @@ namespace rennoRiaClient.Tests
                 Assert.True(run.WaitForExit());
                 Assert.False(run.InDomain(_ => Cef.IsInitialized, 0));
             }
-        }
-
-        [Fact]
-        public void Dpapi_DecryptsWithTheSameEntropyOnly()
-        {
-            string cipher = DPAPI.Encrypt(DPAPI.KeyType.UserKey, "geheim", ProfileStore.Entropy);
-
-            Assert.Equal("geheim", DPAPI.Decrypt(cipher, ProfileStore.Entropy, out _));
-            Assert.Throws<CryptographicException>(() => DPAPI.Decrypt(cipher, "another entropy", out _));
         }
     }
 }

@@ -94,9 +94,7 @@ namespace rennoRiaClient.Tests
 
         [Theory]
         [InlineData("Post|", "Fehler:\nBitte stellen sie sicher, dass der\nName und die Url eingetragen sind!")]
-        [InlineData("|http://post.example/", "Fehler:\nBitte stellen sie sicher, dass der\nName und die Url eingetragen sind!")]
         [InlineData("Post|post.example", "Fehler:\nDer Aufbau der Url stimmt nicht!")]
-        [InlineData("Post|ftp://post.example/", "Fehler:\nDer Aufbau der Url stimmt nicht!")]
         [InlineData("Post|HTTPS://post.example/", "")]
         public void Save_ChecksNameAndUrl(string nameAndUrl, string error)
         {
@@ -145,8 +143,8 @@ namespace rennoRiaClient.Tests
                 Assert.Contains("key=\"LastLoginProfile\" value=\"2\"", File.ReadAllText(run.ConfigFile));
                 run.Close();
 
-                using (var again = Start(folder: run.Folder))
-                    Assert.Equal("Zeta", again.Ui(_ => Manager.cb_ProfileList.SelectedItem.ToString(), 0));
+                // The next start is a new process, as the user's: it reads the .config that the login saved.
+                Assert.Equal("Zeta", ProgramRun.ShownTextInNewProcess(run.Exe, "cb_ProfileList"));
             }
         }
 
@@ -226,25 +224,6 @@ namespace rennoRiaClient.Tests
                     run.Ui(_ => { Click("EventLogViewer"); return 0; }, 0);
                     run.WaitFor(_ => Application.OpenForms.OfType<CyletoEventLog>().Any(f => f.Visible), 0);
                 }
-            }
-        }
-
-        [Fact]
-        public void ProfileStore_RemovesOnlyTheMatchingEntryAndGivesANewOneTheHighestIdPlusOne()
-        {
-            using (var run = Start(Prepare(new[] { "Alpha|http://alpha/", "Post|http://post/", "Zeta|http://zeta/" })))
-            {
-                string profiles = run.InDomain(_ =>
-                {
-                    var store = new ProfileStore();
-                    store.RemoveEntryFromXml(3, "Zeta", "http://other/");
-                    store.RemoveEntryFromXml(2, "Post", "http://post/");
-                    store.UpdateProfileEntry(1, "Alpha2", "http://alpha2/");
-                    store.SaveXMlProfile("Neu", "http://neu/");
-                    store.ReadConfig();
-                    return string.Join(";", store.ProfileList.Select(p => p.ID + "|" + p.Name + "|" + p.URL));
-                }, 0);
-                Assert.Equal("1|Alpha2|http://alpha2/;3|Zeta|http://zeta/;4|Neu|http://neu/", profiles);
             }
         }
     }

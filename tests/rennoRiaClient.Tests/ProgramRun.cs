@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -79,6 +80,31 @@ namespace rennoRiaClient.Tests
         public T InDomain<TArg, T>(Func<TArg, T> action, TArg arg)
         {
             return _probe.RunHere(action, arg);
+        }
+
+        /// <summary>
+        /// Starts the program once more as a new process (csharp runs <see cref="ShownText"/> there) and gives back the
+        /// text of the named control of its first window.
+        /// </summary>
+        public static string ShownTextInNewProcess(string exe, string control)
+        {
+            string call = string.Format("System.Reflection.Assembly.LoadFrom(\"{0}\").GetType(\"{1}\").GetMethod(\"ShownText\").Invoke(null, new object[] {{ \"{2}\", \"{3}\" }})",
+                typeof(ProgramRun).Assembly.Location, typeof(ProgramRun).FullName, exe, control);
+            using (var process = Process.Start(new ProcessStartInfo("csharp", "-e 'print(" + call + ")'") { UseShellExecute = false, RedirectStandardOutput = true }))
+                return process.StandardOutput.ReadToEnd().Trim();
+        }
+
+        /// <summary>
+        /// Run by <see cref="ShownTextInNewProcess"/>, which loads this assembly by reflection: that process names no
+        /// type of the program, which would load the program's assembly and .config from the tests' folder instead.
+        /// </summary>
+        public static string ShownText(string exe, string control)
+        {
+            using (var run = new ProgramRun(null, Path.GetFileName(exe), folder: Path.GetDirectoryName(exe)))
+            {
+                run.WaitFor(_ => Application.OpenForms.Cast<Form>().Any(f => f.Visible), 0);
+                return run.Ui(name => Application.OpenForms[0].Controls.Find(name, true)[0].Text, control);
+            }
         }
 
         public bool WaitForExit(int seconds = 15)

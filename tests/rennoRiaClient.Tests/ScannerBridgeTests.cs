@@ -1,10 +1,10 @@
-using cyleto.WebPeripherals.Scanning;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,13 +43,15 @@ namespace rennoRiaClient.Tests
         }
 
         private static string _uiError;
+        private static StringWriter _page;
 
-        /// <summary>The page's call scannerBridge.setScanner(scanner).</summary>
+        /// <summary>The page's call scannerBridge.setScanner(scanner); the calls into the page go to _page.</summary>
         private static void SetScanner(ProgramRun run, Dictionary<string, object> scanner)
         {
             run.Ui(page =>
             {
                 Application.ThreadException += (sender, e) => _uiError = e.Exception.Message;
+                Console.SetOut(TextWriter.Synchronized(_page = new StringWriter()));
                 Application.OpenForms.OfType<PLCClient.PLCClient>().Single().ChromeBrowser.JavascriptObjectRepository.Invoke("scannerBridge", "setScanner", page);
                 return 0;
             }, scanner);
@@ -60,15 +62,37 @@ namespace rennoRiaClient.Tests
             return new Dictionary<string, object> { { "ID", 1 }, { "Name", "Rampe 1" }, { "IPAddress", "127.0.0.1" }, { "IPPort", port } };
         }
 
-        [Fact]
-        public void SetScanner_ConnectsAndTakesTheScans()
+        /// <summary>Waits for the page's onScanError and gives all calls into the page; the program still runs.</summary>
+        private static string PageUntilScanError(ProgramRun run, int seconds)
         {
-            using (var scanner = new ScannerStandIn(true, "4711", "0815"))
+            run.WaitFor(_ => _page.ToString().Contains("onScanError"), 0, seconds);
+            Assert.True(run.Ui(_ => Application.OpenForms.OfType<PLCClient.PLCClient>().Single().Visible && _uiError == null, 0));
+            return run.Ui(_ => _page.ToString(), 0);
+        }
+
+        [Fact]
+        public void SetScanner_HandsTheScansAndAfterTenSilentSecondsTheOfflineReportToThePage()
+        {
+            using (var scanner = new ScannerStandIn(false, "4711", "0815"))
             using (var run = PLCClientTests.Start())
             {
                 SetScanner(run, Scanner(scanner.Port));
-                run.WaitFor(_ => ScannerHelper.GetScanResult().RawData == "0815", 0);
-                Assert.Null(run.Ui(_ => _uiError, 0));
+                Assert.Matches("^onScanResult\\({\"RawData\":\"4711\"}\\)\nonScanResult\\({\"RawData\":\"0815\"}\\)\n"
+                    + "onScanError\\({\"RawData\":\"Rampe 1 \\(127\\.0\\.0\\.1:" + scanner.Port + "\\): 1[01]\"}\\)\n$", PageUntilScanError(run, 15));
+            }
+        }
+
+        [Fact]
+        public void SetScanner_ScannerOff_ReportsItOfflineToThePage()
+        {
+            var free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            using (var run = PLCClientTests.Start())
+            {
+                SetScanner(run, Scanner(port));
+                Assert.StartsWith("onScanError({\"RawData\":\"Rampe 1 (127.0.0.1:" + port + "): 0\"})\n", PageUntilScanError(run, 5));
             }
         }
 
@@ -79,19 +103,6 @@ namespace rennoRiaClient.Tests
             {
                 Exception error = Record.Exception(() => SetScanner(run, null));
                 Assert.Equal("Missing Scanner parameters", error?.Message);
-            }
-        }
-
-        [Fact]
-        public void SilentScanner_RaisesResultErrorAfterTenSeconds()
-        {
-            using (var scanner = new ScannerStandIn(false))
-            using (var run = PLCClientTests.Start())
-            {
-                SetScanner(run, Scanner(scanner.Port));
-                Thread.Sleep(9000);
-                Assert.Null(run.Ui(_ => _uiError, 0));
-                run.WaitFor(_ => _uiError == "Result error!", 0, 10);
             }
         }
     }
