@@ -13,12 +13,12 @@ namespace rennoRiaClient.Tests
     /// <summary>The scannerBridge that ClientForm registers, called as the page would in a started PostLabelCenter.</summary>
     public class ScannerBridgeTests
     {
-        /// <summary>The scanner stand-in (stubs/Devices) on a free port; its open input keeps the heartbeats coming.</summary>
+        /// <summary>The scanner stand-in (stubs/Devices) on a free port: it sends the codes, then falls silent (its input is closed).</summary>
         private sealed class ScannerStandIn : IDisposable
         {
             private readonly Process _process;
 
-            public ScannerStandIn(bool heartbeats, params string[] codes)
+            public ScannerStandIn(params string[] codes)
             {
                 string devices = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/Devices/bin/Debug/Devices.exe"));
                 _process = Process.Start(new ProcessStartInfo("mono", "\"" + devices + "\" scanner 0 " + string.Join(" ", codes))
@@ -28,8 +28,7 @@ namespace rennoRiaClient.Tests
                     RedirectStandardOutput = true
                 });
                 Port = int.Parse(_process.StandardOutput.ReadLine().Split(':').Last());
-                if (!heartbeats)
-                    _process.StandardInput.Close();
+                _process.StandardInput.Close();
             }
 
             public int Port { get; }
@@ -73,7 +72,7 @@ namespace rennoRiaClient.Tests
         [Fact]
         public void SetScanner_HandsTheScansAndAfterTenSilentSecondsTheOfflineReportToThePage()
         {
-            using (var scanner = new ScannerStandIn(false, "4711", "0815"))
+            using (var scanner = new ScannerStandIn("4711", "0815"))
             using (var run = PLCClientTests.Start())
             {
                 SetScanner(run, Scanner(scanner.Port));
