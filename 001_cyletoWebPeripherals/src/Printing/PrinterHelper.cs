@@ -49,7 +49,13 @@ namespace cyleto.WebPeripherals.Printing
                                     {
                                         byte[] buffer = encoding.GetBytes(networkprintJob.Labels.Aggregate("", (current, s) => current + s));
                                         args.SetBuffer(buffer, 0, buffer.Length);
-                                        socket.SendAsync(args);
+                                        if (!socket.SendAsync(args))
+                                        {
+                                            socket.Shutdown(SocketShutdown.Send);
+                                            socket.Close();
+                                            socket.Dispose();
+                                            tcs.SetResult(true);
+                                        }
                                     }
                                     #endregion
                                 }
