@@ -29,8 +29,8 @@ namespace RennoRiaScale
                 string sWeight = line.Substring(38, 8);
                 string uWeight = line.Substring(46, 2).ToLower().Trim();
                 decimal decWeight = int.Parse(sWeight);
-                // Any unit not listed leaves the weight null. The "lb" case multiplies by 2, so 10
-                // lb gives 20.
+                // Any unit not listed leaves the weight null. The "lb" case converts pounds to
+                // kilograms.
                 switch (uWeight)
                 {
                     case "kg":
@@ -43,7 +43,7 @@ namespace RennoRiaScale
                         weight = decWeight * 1000;
                         break;
                     case "lb":
-                        weight = decWeight * 2;
+                        weight = decWeight * 0.45359237m;
                         break;
                 }
                
