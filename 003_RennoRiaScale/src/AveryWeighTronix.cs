@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -32,7 +33,7 @@ namespace RennoRiaScale
                 rawWeight = rawWeight.Replace("\n", "");
                 rawWeight = rawWeight.Replace("\r", "");
                 rawWeight = rawWeight.Replace("\0", "");
-                rawWeight = rawWeight.Replace(".", ",");
+                rawWeight = rawWeight.Replace(",", ".");
                 rawWeight = rawWeight.Replace("\u0002", "");
 
                 int index = rawWeight.IndexOf("kg");
@@ -55,7 +56,10 @@ namespace RennoRiaScale
                     }
                 }
                 Decimal weigth;
-                Decimal.TryParse(rawWeight, out weigth);
+                if (!Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weigth))
+                {
+                    return null;
+                }
                 return weigth;
             }
             return null;
