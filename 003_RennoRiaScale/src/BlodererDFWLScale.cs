@@ -38,11 +38,11 @@ namespace RennoRiaScale
                         readLines = false;
                     }
                 }
-                // The value is the first 10 characters after "1,ST,". For example "1,ST,
-                // 12.50,kg" gives "12.50".
+                // The value is at most the first 10 characters after "1,ST,", up to any comma. For
+                // example "1,ST,12.50,kg" gives "12.50".
                 int startOf = data.IndexOf("1,ST,") + 5;
                 data = data.Substring(startOf);
-                weightLine = data.Substring(0, 10).Trim();
+                weightLine = data.Substring(0, Math.Min(10, data.Length)).Split(',')[0].Trim();
                 // The unit is checked in the order kg, lb, g, t, so "kg" wins over "g". It is
                 // searched in all the text after the marker, not only in the unit field.
                 weightLineValue = data.Contains("kg") ? "kg" : data.Contains("lb") ? "lb" : data.Contains("g") ? "g" : data.Contains("t") ? "t" : string.Empty;
@@ -62,7 +62,7 @@ namespace RennoRiaScale
                             weight = decWeight * 1000;
                             break;
                         case "lb":
-                            weight = decWeight * 2;
+                            weight = decWeight * 0.45359237m;
                             break;
                     }
                     // Only a positive weight is returned. Zero, a negative value, an unknown unit
