@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.IO.Ports;
 
 namespace RennoRiaScale
@@ -20,10 +21,10 @@ namespace RennoRiaScale
             string line = sp.ReadTo("\r");
             if (line != null && line.Length > 2)
             {
-                // The first two characters are skipped, and "." is replaced with "," before
-                // parsing with the current culture. The result therefore depends on the machine's
-                // culture settings.
-                weight = decimal.Parse(line.Substring(2).Replace('.', ','));
+                // The first two characters are skipped, and "," is replaced with "." before
+                // parsing with the invariant culture. The result therefore does not depend on the
+                // machine's culture settings.
+                weight = decimal.Parse(line.Substring(2).Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture);
             }
             return weight;
         }
