@@ -30,7 +30,7 @@ namespace RennoRiaScale
                 string weightsValue = line.Substring(4, 8).Trim();
                 string weightSign = line.Substring(13, 2).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, new CultureInfo("en-US"));
-                // "lb" is multiplied by 2, and any unlisted unit leaves the weight null.
+                // "lb" is converted to kilograms, and any unlisted unit leaves the weight null.
                 switch (weightSign)
                 {
                     case "kg":
@@ -43,7 +43,7 @@ namespace RennoRiaScale
                         weight = decWeight * 1000;
                         break;
                     case "lb":
-                        weight = decWeight * 2;
+                        weight = decWeight * 0.45359237m;
                         break;
                 }
             }
