@@ -45,7 +45,7 @@ namespace RennoRiaScale
                         weight = decWeight * 1000;
                         break;
                     case "lb":
-                        weight = decWeight * 2;
+                        weight = decWeight * 0.45359237m;
                         break;
                 }
             }
