@@ -40,8 +40,9 @@ namespace RennoRiaScale
                 string metric = "";
                 while (index <= 0)
                 {
-                    stream.Read(readBuffer, 0, 1024);
-                    weight += Encoding.ASCII.GetString(readBuffer).Replace("\0", "").Replace("\r", "").Replace("\n", "");
+                    int bytesRead = stream.Read(readBuffer, 0, 1024);
+                    if (bytesRead <= 0) break;
+                    weight += Encoding.ASCII.GetString(readBuffer, 0, bytesRead).Replace("\0", "").Replace("\r", "").Replace("\n", "");
                     metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
                     index = weight.IndexOf(metric);
                 }
