@@ -52,7 +52,7 @@ namespace RennoRiaScale
                                 weightDcimal = weightDcimal * 1000;
                                 break;
                             case "lb":
-                                weightDcimal = weightDcimal * 2;
+                                weightDcimal = weightDcimal * 0.45359237m;
                                 break;
                         }
                     }
