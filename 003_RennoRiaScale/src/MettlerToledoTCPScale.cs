@@ -20,8 +20,8 @@ namespace RennoRiaScale
                 byte[] writeBuffer = new byte[4] { 0x53, 0x49, 0x0D, 0x0A };
                 stream.Write(writeBuffer, 0, writeBuffer.Length);
 
-                BinaryReader br = new BinaryReader(stream);
-                string weight = br.ReadString();
+                StreamReader br = new StreamReader(stream);
+                string weight = br.ReadLine();
                 if (!String.IsNullOrEmpty(weight))
                 {
                     string metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
