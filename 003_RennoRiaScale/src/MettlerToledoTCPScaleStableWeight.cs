@@ -31,8 +31,9 @@ namespace RennoRiaScale
                     int index = 0;
                     while (index <= 0)
                     {
-                        stream.Read(readBuffer, 0, 1024);
-                        weight += Encoding.ASCII.GetString(readBuffer).Replace("\0", "");
+                        int read = stream.Read(readBuffer, 0, 1024);
+                        if (read <= 0) return null;
+                        weight += Encoding.ASCII.GetString(readBuffer, 0, read).Replace("\0", "");
                         metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
                         index = weight.IndexOf(metric);
                     }
