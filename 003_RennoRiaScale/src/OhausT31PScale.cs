@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Globalization;
 
 namespace RennoRiaScale
 {
@@ -34,13 +35,13 @@ namespace RennoRiaScale
                 
                 line = line.Substring(POS + 1, line.Length - (POS + 1));
                 // The unit ends at "?" when one is present, otherwise at the next space. A reply
-                // without a trailing space makes POS -1 and Substring throws.
+                // without a trailing space takes the rest of the line as the unit.
                 POS = line.IndexOf(line.Contains("?")? "?" : " ", StringComparison.Ordinal);
+                if (POS < 0) POS = line.TrimEnd().Length;
                 string weightSign = line.Substring(0, POS);
                 
-                // The value is parsed with the current culture, unlike the other models, which
-                // parse with en-US.
-                decimal weightDec = decimal.Parse(weightsValue);
+                // The value is parsed with en-US, like the other models.
+                decimal weightDec = decimal.Parse(weightsValue, new CultureInfo("en-US"));
                 
                 switch (weightSign)
                 {
@@ -54,7 +55,7 @@ namespace RennoRiaScale
                         weight = weightDec * 1000;
                         break;
                     case "lb":
-                        weight = weightDec * 2;
+                        weight = weightDec * 0.45359237m;
                         break;
                     // An unknown unit is treated as kilograms instead of giving null.
                     default:
