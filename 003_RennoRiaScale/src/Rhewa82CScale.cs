@@ -57,7 +57,7 @@ namespace RennoRiaScale
                             weight = decimalWeight * 1000;
                             break;
                         case "lb":
-                            weight = decimalWeight * 2;
+                            weight = decimalWeight * 0.45359237m;
                             break;
                     }
                 }
