@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Globalization;
 
 namespace RennoRiaScale
 {
@@ -34,7 +35,7 @@ namespace RennoRiaScale
         rawWeight = rawWeight.Replace("\n", "");
         rawWeight = rawWeight.Replace("\r", "");
         rawWeight = rawWeight.Replace("\0", "");
-        rawWeight = rawWeight.Replace(".", ",");
+        rawWeight = rawWeight.Replace(",", ".");
 
         int startIndex = rawWeight.IndexOf("+") + 1;
                 if (rawWeight.Contains("N              0 g"))
@@ -44,7 +45,7 @@ namespace RennoRiaScale
                 }
         rawWeight = rawWeight.Substring(startIndex, 10).Trim();
         Decimal weigth = 0;
-        if (Decimal.TryParse(rawWeight, out weigth))
+        if (Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weigth))
         {
           return weigth;
         }
