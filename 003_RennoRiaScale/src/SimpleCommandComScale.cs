@@ -49,7 +49,7 @@ namespace RennoRiaScale
                 string weightSign = line.Substring(UnitPartStart, UnitPartLength).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, ParseCulture);
                 // For example "   12.50 kg" gives 12.50. With the unit "g", 500 gives 0.5, and
-                // "lb" is multiplied by 2. An unlisted unit gives null.
+                // "lb" is multiplied by 0.45359237. An unlisted unit gives null.
                 switch (weightSign)
                 {
                     case "kg":
@@ -62,7 +62,7 @@ namespace RennoRiaScale
                         weight = decWeight * 1000;
                         break;
                     case "lb":
-                        weight = decWeight * 2;
+                        weight = decWeight * 0.45359237m;
                         break;
                 }
             }
