@@ -338,8 +338,10 @@ namespace rennoRia.Client
         //thsi event will be thrown when the profile had change
         private void cb_ProfileList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // This assumes a non-null selection. Clearing the list in LoadData changes the index
-            // to -1 while the list is empty.
+            // Clearing the list in LoadData changes the index to -1 while the list is empty, so
+            // there may be no selection.
+            if (cb_ProfileList.SelectedItem == null)
+                return;
             string url = (cb_ProfileList.SelectedItem as ComboboxItem).URL.ToString();
             UrlTo_label.Text = "Url: " + url;
         }
@@ -348,7 +350,7 @@ namespace rennoRia.Client
         {
             // EditMode is set by selecting a row in the list view and cleared by ResetFields. It
             // decides between adding a new profile and updating the selected one.
-            if (!EditMode)
+            if (!EditMode || listView1.SelectedItems.Count == 0)
             {
                 var canSave = !string.IsNullOrEmpty(tb_ManageProfileName.Text) && !string.IsNullOrEmpty(tb_ManageProfileUrl.Text);
                 if (canSave)
@@ -486,8 +488,10 @@ namespace rennoRia.Client
         //this event will be thrown when the buttom delete in the profileView els clicked
         private void btn_delete_Click(object sender, EventArgs e)
         {
-            // This expects a selected row. The delete button becomes visible only after one is
-            // selected.
+            // The delete button becomes visible when a row is selected and stays visible when
+            // the row is deselected, so there may be no selection.
+            if (listView1.SelectedItems.Count == 0)
+                return;
             var name = listView1.SelectedItems[0].Text;
             var url = listView1.SelectedItems[0].SubItems[1].Text;
             var id = int.Parse(listView1.SelectedItems[0].SubItems[2].Text);
