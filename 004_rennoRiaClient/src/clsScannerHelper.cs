@@ -34,9 +34,9 @@ namespace cyleto.WebPeripherals.Scanning
                 _Socket.Dispose();
             }
 
-            // A null scanner or an ID of 0 or less leaves the helper disconnected, with no timer
-            // running.
-            if (null != scn && scn.ID > 0)
+            // A null scanner, an ID of 0 or less or a missing IP address leaves the helper
+            // disconnected, with no timer running.
+            if (null != scn && scn.ID > 0 && false == string.IsNullOrEmpty(scn.IPAddress))
             {
                 _LastScannedBarcode = null;
                 _SleepTimer = 2;
@@ -63,9 +63,9 @@ namespace cyleto.WebPeripherals.Scanning
         {
             try
             {
-                // Every completion on a live connection counts as a sign of life for
+                // Every successful completion on a live connection counts as a sign of life for
                 // EnsureConnection.
-                if (_Socket.Connected)
+                if (_Socket.Connected && e.SocketError == SocketError.Success && (e.LastOperation != SocketAsyncOperation.Receive || e.BytesTransferred > 0))
                     _LastSignal = DateTime.Now;
                 switch (e.LastOperation)
                 {
@@ -75,11 +75,21 @@ namespace cyleto.WebPeripherals.Scanning
                         else
                         {
                             _SleepTimer = 2;
-                            if (!_ResettingSocket)
-                                _Socket.ReceiveAsync(_SockArgs);
+                            if (!_ResettingSocket && false == _Socket.ReceiveAsync(_SockArgs))
+                                OnSocketEventCompleted(_Socket, _SockArgs);
                         }
                         break;
                     case SocketAsyncOperation.Receive:
+                        // A failed receive is a lost link. An empty one means the scanner closed
+                        // the connection: no receive is re-armed, so EnsureConnection reports the
+                        // silence and reconnects.
+                        if (e.SocketError != SocketError.Success)
+                        {
+                            TryReconnecting();
+                            break;
+                        }
+                        if (e.BytesTransferred == 0)
+                            break;
                         var buffer = Encoding.UTF8.GetString(_SockArgs.Buffer, _SockArgs.Offset, _SockArgs.BytesTransferred);
                         // The heartbeat marker is no barcode; a read may carry it beside codes. Reads
                         // may carry several codes separated by "<BR>", each raised as its own event.
@@ -107,8 +117,8 @@ namespace cyleto.WebPeripherals.Scanning
 
                         // Re-arm the single receive on the shared args. The buffer is reused, so
                         // each read holds at most 256 bytes.
-                        if (false == _ResettingSocket)
-                            _Socket.ReceiveAsync(_SockArgs);
+                        if (false == _ResettingSocket && false == _Socket.ReceiveAsync(_SockArgs))
+                            OnSocketEventCompleted(_Socket, _SockArgs);
                         break;
                 }
             }
