@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -32,7 +33,7 @@ namespace rennoRia.Scale
                 message = message.Replace("\n", "");
                 message = message.Replace("\r", "");
                 message = message.Replace("\0", "");
-                message = message.Replace(".", ",");
+                message = message.Replace(",", ".");
                 message = message.Replace("\u0002", "");
 
                 int idx = message.IndexOf("kg");
@@ -49,7 +50,10 @@ namespace rennoRia.Scale
                 }
 
                 decimal convertedMessage = 0m;
-                decimal.TryParse(message, out convertedMessage);
+                if (!decimal.TryParse(message, NumberStyles.Number, CultureInfo.InvariantCulture, out convertedMessage))
+                {
+                    return null;
+                }
                 return convertedMessage * 1000;
             }
 
