@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -33,7 +34,7 @@ namespace rennoRia.Scale
                 answerFullBizerba = Regex.Replace(answerFullBizerba, @"[^\d,.]", "");
                 
                 decimal weight = new decimal(0);
-                decimal.TryParse(answerFullBizerba, out weight);
+                decimal.TryParse(answerFullBizerba, NumberStyles.Number, CultureInfo.InvariantCulture, out weight);
                 if (weight > 0)
                 {
                     switch (UnitPart)
