@@ -22,9 +22,9 @@ namespace rennoRia.Scale
             var answer = sp.ReadTo("\r");
             if (answer != null && answer.Length > 2)
             {
-                // Replacing "." with "," parses correctly only under a culture with a comma
-                // decimal separator, since no culture is passed.
-                weight = decimal.Parse(answer.Substring(2).Replace('.', ','));
+                // The separator is normalised to "." and parsed with the invariant culture,
+                // so the result does not depend on the machine culture.
+                weight = decimal.Parse(answer.Substring(2).Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
             }
             return weight;
         }
