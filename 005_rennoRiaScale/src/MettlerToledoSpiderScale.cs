@@ -32,12 +32,12 @@ namespace rennoRia.Scale
                     space = line.IndexOf(unit);
 
                     line = line.Substring(0, space + unit.Length).Trim();
-                    // Only digits, "," and "." are kept, so a sign is lost and negative readings
-                    // parse as positive.
-                    line = Regex.Replace(line, "[^\\d,.]", "");
+                    // Only digits, "-", "," and "." are kept, so the sign of negative readings
+                    // is preserved.
+                    line = Regex.Replace(line, "[^\\d,.-]", "");
                     decimal weightNumber = decimal.Parse(line, new CultureInfo("en-US"));
-                    // Zero or negative values are returned without unit conversion.
-                    if (weightNumber > 0)
+                    // Zero values are returned without unit conversion.
+                    if (weightNumber != 0)
                     {
                         switch (unit)
                         {
