@@ -31,10 +31,10 @@ namespace rennoRia.Scale
                 // two decimals. There is no limit beyond the read timeout.
                 while (index <= 0)
                 {
-                    sp.Read(data, 0, 1024);
-                    // The whole buffer is decoded each time, and zero bytes are stripped. Removing
+                    int count = sp.Read(data, 0, 1024);
+                    // Only the bytes read this time are decoded, and zero bytes are stripped. Removing
                     // "?" and "S" drops the status characters around the number.
-                    line += Encoding.ASCII.GetString(data).Replace("\0", "").Replace("?", "").Replace("S", "");
+                    line += Encoding.ASCII.GetString(data, 0, count).Replace("\0", "").Replace("?", "").Replace("S", "");
 
                     if (line.Contains(".") && line.Length >= line.IndexOf(".") + 3)
                     {
