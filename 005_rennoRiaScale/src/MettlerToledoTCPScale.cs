@@ -44,12 +44,12 @@ namespace rennoRia.Scale
                     pos = test.IndexOf(unitPart);
                     test = test.Substring(0, pos + unitPart.Length).Trim();
 
-                    test = Regex.Replace(test, @"[^\d,.]", "");
+                    test = Regex.Replace(test, @"[^\d,.\-]", "");
 
                     decimal convertedMessage;
                     if (decimal.TryParse(test, NumberStyles.Any, new CultureInfo("en-US"), out convertedMessage))
                     {
-                        if (convertedMessage > 0)
+                        if (convertedMessage != 0)
                         {
                             switch (unitPart)
                             {
