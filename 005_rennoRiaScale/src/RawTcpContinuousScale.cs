@@ -37,8 +37,10 @@ namespace rennoRia.Scale
 
                 while(continueRead)
                 { 
-                    stream.Read(receivedBytes, 0, 1024);
-                    ansewer += Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
+                    var bytesRead = stream.Read(receivedBytes, 0, 1024);
+                    if (bytesRead == 0)
+                        break;
+                    ansewer += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
                     if (regex.IsMatch(ansewer))
                         continueRead = false;
                 }
