@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -49,7 +50,7 @@ namespace rennoRia.Scale
                     return 0;
                 }
 
-                message = message.Replace(".", ",");
+                message = message.Replace(",", ".");
 
                 int idx = message.IndexOf("+") == -1
                                  ? 1
@@ -64,14 +65,16 @@ namespace rennoRia.Scale
                 message = message.Replace("G", "");
                 message = message.Replace("N", "");
 
+                // Like the other models it gives grams, so a weight in kilograms is converted.
+                decimal gramsPerUnit = message.Contains("kg") ? 1000 : 1;
                 message = message.Replace("kg", "");
                 message = message.Replace("g", "");
                 message = message.Trim();
 
                 decimal weight = 0;
-                if (decimal.TryParse(message, out weight))
+                if (decimal.TryParse(message, NumberStyles.Number, CultureInfo.InvariantCulture, out weight))
                 {
-                    return weight;
+                    return weight * gramsPerUnit;
                 }
 
                 throw new FormatException("Error validating response from scale: " + messageOriginal);
