@@ -550,10 +550,10 @@ namespace GarteTia
                                                     if (String.IsNullOrEmpty(x.FileName) && !KeepFilenameForReturningPDFLabels)
                                                     {
                                                         // DateTime.Now is formatted in the current culture.
-                                                        // Dots, colons and spaces are then replaced so the
+                                                        // Dots, colons, slashes and spaces are then replaced so the
                                                         // result is a valid file name.
                                                         x.FileName = x.Printer.LocalName + "_" + DateTime.Now + Guid.NewGuid();
-                                                        x.FileName = x.FileName.Replace(".", "_").Replace(":", "_").Replace(" ", "_") + ".pdf";
+                                                        x.FileName = x.FileName.Replace(".", "_").Replace(":", "_").Replace("/", "_").Replace(" ", "_") + ".pdf";
                                                     }
                                                     else if (!KeepFilenameForReturningPDFLabels)
                                                     {
