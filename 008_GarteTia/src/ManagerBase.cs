@@ -666,11 +666,17 @@ namespace GarteTia
             }
           
             // Each pass removes one [DateAdd(unit;date;amount)] token, either by expanding it or
-            // by replacing it with nothing. The date is parsed with the current culture.
-            while (strReturn.Contains("[DateAdd"))
+            // by replacing it with nothing; a token without its closing ")]" stays, and ends the
+            // expansion. The date is parsed with the current culture.
+            while (strReturn.Contains("[DateAdd("))
             {
                 var expandfunction = strReturn.Substring(strReturn.IndexOf("[DateAdd(", StringComparison.Ordinal) + "[DateAdd(".Length);
-                expandfunction = expandfunction.Substring(0, expandfunction.IndexOf(")", StringComparison.Ordinal));
+                var closeIndex = expandfunction.IndexOf(")]", StringComparison.Ordinal);
+                if (closeIndex < 0)
+                {
+                    break;
+                }
+                expandfunction = expandfunction.Substring(0, closeIndex);
                 // Arguments are split on ';', which leaves the ':' inside a time value intact.
                 var split = expandfunction.Split(';');
                 if (split.Length == 3)
