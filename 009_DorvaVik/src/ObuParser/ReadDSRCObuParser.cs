@@ -97,7 +97,7 @@ namespace DorvaVik.ObuParser
                 {
                     // Skips "Data: " (6 characters) and strips the 0x prefixes and separators. For
                     // example, "Data: 0x01, 0xA2" becomes "01A2".
-                    string dataHex = line.Trim().Substring(6)
+                    string dataHex = line.Trim().PadRight(6).Substring(6)
                         .Replace("0x", "")
                         .Replace(", ", "")
                         .Replace(";", "");
