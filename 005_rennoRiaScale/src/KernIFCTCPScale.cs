@@ -37,8 +37,12 @@ namespace rennoRia.Scale
                 string answerFullKern = "";
                 while (MinPosEndAnswer <= 0)
                 {
-                    stream.Read(receivedBytes, 0, 1024);
-                    answerFullKern += Encoding.ASCII.GetString(receivedBytes).Replace("\0", "").Replace("\r", "").Replace("\n", "");//This is a fix for Kern KFBKFNT
+                    int bytesRead = stream.Read(receivedBytes, 0, 1024);
+                    if (bytesRead <= 0)
+                    {
+                        break;
+                    }
+                    answerFullKern += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "").Replace("\r", "").Replace("\n", "");//This is a fix for Kern KFBKFNT
                     UnitPart = answerFullKern.Contains("kg") ? "kg" : answerFullKern.Contains("lb") ? "lb" : answerFullKern.Contains("g") ? "g" : answerFullKern.Contains("t") ? "t" : string.Empty;
                     MinPosEndAnswer = answerFullKern.IndexOf(UnitPart);
                 }
