@@ -37,8 +37,12 @@ namespace rennoRia.Scale
                     int MinPosEndAnswer = 0;
                     while (MinPosEndAnswer <= 0)
                     {
-                        stream.Read(receivedBytes, 0, 1024);
-                        test += Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
+                        int bytesRead = stream.Read(receivedBytes, 0, 1024);
+                        if (bytesRead <= 0)
+                        {
+                            return null;
+                        }
+                        test += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
                         unitPart = test.Contains("kg") ? "kg" : test.Contains("lb") ? "lb" : test.Contains("g") ? "g" : test.Contains("t") ? "t" : string.Empty;
                         MinPosEndAnswer = test.IndexOf(unitPart);
                     }
