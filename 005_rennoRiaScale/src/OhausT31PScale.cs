@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO.Ports;
 
 namespace rennoRia.Scale
@@ -22,8 +23,9 @@ namespace rennoRia.Scale
 
             var line = sp.ReadLine();
 
-            // Expected layout: "<prefix> <weight> <unit>[? or space]...". A missing space gives
-            // IndexOf -1 and makes Substring throw.
+            // Expected layout: "<prefix> <weight> <unit>[? or space]...". A missing space before
+            // the unit gives IndexOf -1 and makes Substring throw; a unit without a "?" or a space
+            // after it takes the rest of the line.
             if (!string.IsNullOrEmpty(line))
             {
                 int space = line.IndexOf(" ", StringComparison.Ordinal);
@@ -34,10 +36,10 @@ namespace rennoRia.Scale
                 // A "?" takes precedence as the end of the unit, so the unit and a following "?"
                 // flag are separated.
                 space = line.IndexOf(line.Contains("?") ? "?" : " ", StringComparison.Ordinal);
+                if (space < 0) space = line.TrimEnd().Length;
                 string unit = line.Substring(0, space);
-                // Parsed with the current culture, unlike the other scales, so on a comma-decimal
-                // machine "1.5" is not read as 1.5.
-                var weightNumber = decimal.Parse(weightReal);
+                // Parsed with en-US, like the other scales.
+                var weightNumber = decimal.Parse(weightReal, new CultureInfo("en-US"));
 
                 switch (unit)
                 {
