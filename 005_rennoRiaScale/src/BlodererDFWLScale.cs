@@ -48,9 +48,8 @@ namespace rennoRia.Scale
                 weightPartStart = line.IndexOf("1,ST,")+5; //dealing with extra semicola
 
                 line = line.Substring(weightPartStart);
-                // Needs at least 10 characters after the marker, or Substring throws and -1 is
-                // returned.
-                weightText = line.Substring(0,10).Trim();
+                // The value is at most the first 10 characters after the marker, up to any comma.
+                weightText = line.Substring(0, Math.Min(10, line.Length)).Split(',')[0].Trim();
                 // Order matters: "kg" is tested before "g" and "t", because "kg" also contains
                 // "g".
                 unit = line.Contains("kg") ? "kg" : line.Contains("lb") ? "lb"
