@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -29,7 +30,7 @@ namespace RennoRiaScale
                 string metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t": String.Empty;
                 weight = Regex.Replace(weight, @"[^\d,.]", "");
                 Decimal value;
-                Decimal.TryParse(weight, out value);
+                Decimal.TryParse(weight, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
                 if (value > 0)
                 {
                     if (metric == "g")
