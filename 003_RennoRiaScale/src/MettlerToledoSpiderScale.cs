@@ -35,13 +35,14 @@ namespace RennoRiaScale
                     int endNumberPOS = data.IndexOf(weightUnit);
                     data = data.Substring(0, endNumberPOS + weightUnit.Length).Trim();
 
-                    // Everything except digits, commas and dots is removed before parsing with
-                    // en-US, where "," is a group separator. For example "1,234.5" gives 1234.5.
-                    data = System.Text.RegularExpressions.Regex.Replace(data, "[^\\d,.]", "");
+                    // Everything except digits, minus signs, commas and dots is removed before
+                    // parsing with en-US, where "," is a group separator. For example "1,234.5"
+                    // gives 1234.5.
+                    data = System.Text.RegularExpressions.Regex.Replace(data, "[^\\d,.-]", "");
                     decimal weightDcimal = decimal.Parse(data, new CultureInfo("en-US"));
 
-                    // Zero and negative values are returned without unit conversion.
-                    if (weightDcimal > 0)
+                    // Zero values are returned without unit conversion.
+                    if (weightDcimal != 0)
                     {
                         switch (weightUnit)
                         {

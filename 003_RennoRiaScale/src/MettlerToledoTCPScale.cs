@@ -30,11 +30,11 @@ namespace RennoRiaScale
 
                     int index = weight.IndexOf(metric);
                     weight = weight.Substring(0, index + metric.Length).Trim();
-                    weight = Regex.Replace(weight, @"[^\d,.]", "");
+                    weight = Regex.Replace(weight, @"[^\d,.\-]", "");
                     Decimal value = 0;
                     if (Decimal.TryParse(weight, NumberStyles.Any, new CultureInfo("en-US"), out value))
                     {
-                        if (value > 0)
+                        if (value != 0)
                         {
                             if (metric == "g")
                             {
