@@ -26,6 +26,20 @@ namespace DorvaVik.Tests
             }
         }
 
+        [Fact]
+        public void Read_Dsrc_AnAttributeWithoutDataLeavesTheOthersRead()
+        {
+            using (var wd = new ObuWorkingDirectory(ObuType.DSRC))
+            {
+                File.WriteAllText(wd.ObuFilePath, File.ReadAllText(wd.ObuFilePath).Replace("  Attribute: 3;", "  Attribute: 6; Length: 0\n  Data: \n  Attribute: 3;"));
+
+                var result = wd.Create().Read(wd.Parameter());
+
+                Assert.Equal("A1B2C3001A12345678", result.IDHex);
+                Assert.Equal("{\"EquipmentClass\": \"10\", \"ActivityTimer\": \"012C\"}", result.ObuDetail);
+            }
+        }
+
         [Theory]
         [InlineData(ObuType.GNSS, "<Eid id=\"8\" name=\"TIS-PL\">", "<Attribute id=\"30\">000A6A41", 8, 8, "6A410757583132333435")]
         [InlineData(ObuType.DSRC, "EID1: 0x01;0x06, 0x00, 0x01, 0x00, 0x02, 0x01", "Data: 0x44, 0x6F", 1, 7, "446F")]

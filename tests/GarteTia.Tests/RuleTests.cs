@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using GarteTia.PrintingService;
 using Xunit;
 
@@ -45,6 +46,15 @@ namespace GarteTia.Tests
             Assert.Equal(((char)('A' + DateTime.Now.Month - 1)).ToString(), manager.replaceVariables("[M]"));
             Assert.Matches("^x[0-9]{4}x$", manager.replaceVariables("x[Random1000]x"));
             Assert.Matches("^Export_[0-9]{8}_[0-9]{6}_[0-9]{4}$", manager.replaceVariables(""));
+        }
+
+        [Fact]
+        public void ReplaceVariables_LeavesADateAddWithoutItsClosingBracketAsItIs()
+        {
+            var name = Task.Run(() => new Manager().replaceVariables("Export_[DateAdd(Day;2024-01-31;1)"));
+
+            Assert.True(name.Wait(TimeSpan.FromSeconds(10)), "replaceVariables did not return");
+            Assert.Equal("Export_[DateAdd(Day;2024-01-31;1)", name.Result);
         }
 
         [Theory]
@@ -128,6 +138,27 @@ namespace GarteTia.Tests
                 else
                     Assert.StartsWith("^XA", File.ReadAllText(Assert.Single(h.Files(Path.Combine(h.SpoolDirectory, printerName), "*.prn"))));
                 Assert.Empty(h.PrinterJobs());
+            }
+        }
+
+        /// <summary>
+        /// The name of a LocalViewer label holds the current time in the current culture; in the
+        /// invariant or en-US culture its date has slashes, which must not become folders.
+        /// </summary>
+        [Fact]
+        public void LocalViewerLabel_IsWrittenIntoTheDownloadFolderItself()
+        {
+            using (var h = new Harness())
+            {
+                h.Settings["ShipmentImportingServiceActive0"] = "true";
+                h.Settings["PrinterRennoRiaName0"] = "Viewer";
+                h.Start();
+                Harness.Drop(h.ShipmentDirectory, "orders.csv", Header + Shipment(1) + "\n");
+
+                Assert.True(Harness.WaitFor(() => h.Files(Path.Combine(h.ShipmentDirectory, "success")).Length == 1), h.Log());
+                var labels = Path.Combine(h.Root, "labels");
+                Assert.Empty(Directory.GetDirectories(labels));
+                Assert.StartsWith("Viewer_", Path.GetFileName(Assert.Single(h.Files(labels, "*.pdf"))));
             }
         }
 
