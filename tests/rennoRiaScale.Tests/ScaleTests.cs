@@ -6,6 +6,7 @@ using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace rennoRia.Scale.Tests
@@ -31,6 +32,20 @@ namespace rennoRia.Scale.Tests
             }
         }
 
+        [Fact]
+        public void Scale_SerialBlodererDFWL_ReadsAStableRecordShorterThanTenCharacters()
+        {
+            using (var line = new SerialLine())
+            {
+                line.Scale(@"1,ST,12.50,kg\r\n", 100);
+
+                var output = line.Example("scale", 19, "COM", "", 0, 5, 0, 0, "N", 1, "", false, 2000);
+
+                // The weight is the last line: the model prints the message of an exception it catches.
+                Assert.Equal(12.5m, decimal.Parse(output.Substring(output.LastIndexOf('\n') + 1), CultureInfo.InvariantCulture));
+            }
+        }
+
         [Theory]
         [InlineData(18, @"ST,GS, 12.500kg\r\n", @"S\r\n")]
         [InlineData(9, @"\x02   12.50kg\r\n", @"\x07")]
@@ -51,6 +66,60 @@ namespace rennoRia.Scale.Tests
             finally
             {
                 CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void Scale_AveryWeighTronix_ReadsADecimalPointInAnEnglishCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                using (var scale = new TcpScaleStandIn(@"\x02   12.50kg\r\n"))
+                {
+                    var weight = new RennoRiaScale().Scale(9, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000);
+
+                    Assert.Equal(12.5m, weight);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void Scale_MettlerToledoTCP_ReadsANegativeWeight()
+        {
+            using (var scale = new TcpScaleStandIn(@"S S     -1.234 kg\r\n"))
+            {
+                var weight = new RennoRiaScale().Scale(14, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000);
+
+                Assert.Equal(-1.234m, weight);
+            }
+        }
+
+        [Fact]
+        public void Scale_KernKFBKFNTCP_GivesNullWhenTheScaleClosesBeforeTheUnit()
+        {
+            using (var scale = new TcpScaleStandIn(new[] { "ST,GS, 12.5" }))
+            {
+                var weighing = Task.Run(() => new RennoRiaScale().Scale(18, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000));
+
+                Assert.True(weighing.Wait(TimeSpan.FromSeconds(10)), "Scale still reading 10 s after the scale closed");
+                Assert.Null(weighing.Result);
+            }
+        }
+
+        [Fact]
+        public void Scale_KernKFBKFNTCP_ReadsAReplyThatComesInPieces()
+        {
+            using (var scale = new TcpScaleStandIn(new[] { "ST,GS,", " 12.5", "00kg\r\n" }))
+            {
+                var weight = new RennoRiaScale().Scale(18, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000);
+
+                Assert.Equal(12.5m, weight);
             }
         }
 
