@@ -49,6 +49,7 @@ namespace rennoRia.Scale.Tests
         [Theory]
         [InlineData(18, @"ST,GS, 12.500kg\r\n", @"S\r\n")]
         [InlineData(9, @"\x02   12.50kg\r\n", @"\x07")]
+        [InlineData(8, @"+    12.50 kg\r\n", @"\x1BP")]
         public void Scale_TcpModel_ReadsKilogramsInTheHomeCulture(int scaleLanguageID, string reply, string request)
         {
             var culture = CultureInfo.CurrentCulture;
