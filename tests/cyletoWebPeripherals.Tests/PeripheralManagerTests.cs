@@ -139,6 +139,36 @@ namespace cyleto.WebPeripherals.Tests
         }
 
         [Fact]
+        public void ScannerThatClosesTheConnectionIsReportedAndConnectedAgain()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+                using (var page = new Page())
+                {
+                    page.Host.Invoke(() => page.Manager.SetScanner(new Scanner { ID = 1, Name = "Scan 1", IPAddress = "127.0.0.1", IPPort = port }));
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        client.GetStream().Write(Encoding.UTF8.GetBytes("A1\r\n"), 0, 4);
+                        Assert.Equal("onScanResult: A1", page.Next());
+                    }
+
+                    Assert.StartsWith($"onScanError: Scan 1 (127.0.0.1:{port}): ", page.Next(25));
+                    var again = listener.AcceptTcpClientAsync();
+                    Assert.True(again.Wait(10000), "the scanner was not connected again");
+                    again.Result.Close();
+                    page.Host.Invoke(() => page.Manager.SetScanner(null));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
         public void UnhandledErrorIsThrownIntoThePage()
         {
             using (var page = new Page())

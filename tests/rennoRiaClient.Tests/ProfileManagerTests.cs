@@ -106,6 +106,22 @@ namespace rennoRiaClient.Tests
         }
 
         [Fact]
+        public void Save_AfterTheRowIsDeselected_AddsANewProfile()
+        {
+            using (var run = Start(Prepare(new[] { "Alpha|http://alpha.example/", "Post|https://post.example/" })))
+            {
+                Assert.Equal("", run.Ui(_ =>
+                {
+                    Click("button2");
+                    Select("Alpha");
+                    Find<ListView>("listView1").SelectedItems.Clear();
+                    return Save("Zeta|http://zeta.example/");
+                }, 0));
+                Assert.Equal("Alpha|http://alpha.example/;Post|https://post.example/;Zeta|http://zeta.example/", run.Ui(_ => Rows(), 0));
+            }
+        }
+
+        [Fact]
         public void ColumnClick_SortsByTheColumnAndReversesOnTheSameColumn()
         {
             using (var run = Start(Prepare(new[] { "b|http://c/", "C|http://a/", "a|http://b/" })))
