@@ -37,12 +37,12 @@ namespace rennoRia.Scale
                 // The reply is fixed-width after the brackets are stripped: the weight is at
                 // 38..45 and the unit at 46..47. A shorter reply throws, and Scale() turns that
                 // into null.
-                var weightInGrams = line.Substring(38, 8);
+                var weightText = line.Substring(38, 8);
                 //get the unit part from the string
                 var unit = line.Substring(46, 2).ToLower().Trim();
 
                 // int.Parse, so a weight field containing a decimal point throws.
-                decimal weightNumber = int.Parse(weightInGrams);
+                decimal weightNumber = int.Parse(weightText);
 
                 switch (unit)
                 {

@@ -49,12 +49,12 @@ namespace rennoRia.Scale
                     { message = ""; }
                 }
 
-                decimal convertedMessage = 0m;
-                if (!decimal.TryParse(message, NumberStyles.Number, CultureInfo.InvariantCulture, out convertedMessage))
+                decimal weight = 0m;
+                if (!decimal.TryParse(message, NumberStyles.Number, CultureInfo.InvariantCulture, out weight))
                 {
                     return null;
                 }
-                return convertedMessage * 1000;
+                return weight * 1000;
             }
 
             return null;

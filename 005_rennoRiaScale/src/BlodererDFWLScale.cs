@@ -25,20 +25,20 @@ namespace rennoRia.Scale
                 string line = "";
                 string unit = "";
                 string weightText = "";
-                bool weightReceived = true;//check for simple weighing, stop when stable message appears
+                bool waitingForWeight = true;//check for simple weighing, stop when stable message appears
                 int weightPartStart = 0;
                 decimal? weight = null;
 
                 // There is no iteration limit. The loop ends only on a match or when ReadLine
                 // times out and throws.
-                while (weightReceived)//read only complete and stable messages
+                while (waitingForWeight)//read only complete and stable messages
                 {
                     // Lines are appended, so a frame split over several reads is still matched.
                     line += sp.ReadLine().Replace("\0", "").Replace("\r", "").Replace("\n", "");
 
                     if (line.Contains("1,ST,") && ContainsAnyWeight(line))
                     {
-                        weightReceived = false;
+                        waitingForWeight = false;
                     }
                 }
 

@@ -14,8 +14,8 @@ namespace rennoRia.Scale
         {
             decimal? weight = null;
 
-            var nm = new byte[3] { 115, 13, 10 };
-            sp.Write(nm, 0, 3);
+            var request = new byte[3] { 115, 13, 10 };
+            sp.Write(request, 0, 3);
 
             var line = sp.ReadLine();
             line = line.Replace("\r", "");

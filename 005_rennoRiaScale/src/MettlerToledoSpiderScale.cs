@@ -16,8 +16,8 @@ namespace rennoRia.Scale
         {
             try
             {
-                var nm = new byte[4] { 83, 73, 13, 10 };
-                sp.Write(nm, 0, 4);
+                var request = new byte[4] { 83, 73, 13, 10 };
+                sp.Write(request, 0, 4);
 
                 var line = sp.ReadLine();
                 if (!string.IsNullOrEmpty(line))
@@ -27,11 +27,11 @@ namespace rennoRia.Scale
                     string unit = line.Contains("kg") ? "kg" : line.Contains("lb") ? "lb" : line.Contains("g") ? "g" : line.Contains("t") ? "t" : string.Empty;
                     // The value is expected to follow "S S". If it is missing, IndexOf is -1 and
                     // the text is taken from index 2.
-                    var space = line.IndexOf("S S");
-                    line = line.Substring(space + 3, line.Length - (space + 3));
-                    space = line.IndexOf(unit);
+                    var pos = line.IndexOf("S S");
+                    line = line.Substring(pos + 3, line.Length - (pos + 3));
+                    pos = line.IndexOf(unit);
 
-                    line = line.Substring(0, space + unit.Length).Trim();
+                    line = line.Substring(0, pos + unit.Length).Trim();
                     // Only digits, "-", "," and "." are kept, so the sign of negative readings
                     // is preserved.
                     line = Regex.Replace(line, "[^\\d,.-]", "");

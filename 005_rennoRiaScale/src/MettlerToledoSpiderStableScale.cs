@@ -23,8 +23,8 @@ namespace rennoRia.Scale
                 decimal weight = -1;
                 var data = new byte[1024];
 
-                var nm = new byte[3] {83, 13, 10};
-                sp.Write(nm, 0, 3);
+                var request = new byte[3] {83, 13, 10};
+                sp.Write(request, 0, 3);
                 string line = "";
                 int index = 0;
                 // Reads until a "." has at least two characters after it, so the value is cut at

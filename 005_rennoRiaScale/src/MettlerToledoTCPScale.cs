@@ -32,39 +32,39 @@ namespace rennoRia.Scale
                 stream.Write(sendMessage, 0, sendMessage.Length);
                 stream.Read(receivedBytes, 0, bufferSize);
 
-                string test = Encoding.ASCII.GetString(receivedBytes);
+                string reply = Encoding.ASCII.GetString(receivedBytes);
 
-                if (!String.IsNullOrEmpty(test))
+                if (!String.IsNullOrEmpty(reply))
                 {
                     string unitPart;
-                    unitPart = test.Contains("kg") ? "kg" : test.Contains("lb") ? "lb" : test.Contains("g") ? "g" : test.Contains("t") ? "t" : string.Empty;
+                    unitPart = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t" : string.Empty;
 
-                    int pos = test.IndexOf("S S");
-                    test = test.Substring(pos + 3, test.Length - (pos + 3));
-                    pos = test.IndexOf(unitPart);
-                    test = test.Substring(0, pos + unitPart.Length).Trim();
+                    int pos = reply.IndexOf("S S");
+                    reply = reply.Substring(pos + 3, reply.Length - (pos + 3));
+                    pos = reply.IndexOf(unitPart);
+                    reply = reply.Substring(0, pos + unitPart.Length).Trim();
 
-                    test = Regex.Replace(test, @"[^\d,.\-]", "");
+                    reply = Regex.Replace(reply, @"[^\d,.\-]", "");
 
-                    decimal convertedMessage;
-                    if (decimal.TryParse(test, NumberStyles.Any, new CultureInfo("en-US"), out convertedMessage))
+                    decimal weight;
+                    if (decimal.TryParse(reply, NumberStyles.Any, new CultureInfo("en-US"), out weight))
                     {
-                        if (convertedMessage != 0)
+                        if (weight != 0)
                         {
                             switch (unitPart)
                             {
                                 case "kg":
-                                    convertedMessage = convertedMessage * 1000;
+                                    weight = weight * 1000;
                                     break;
                                 case "lb":
-                                    convertedMessage = convertedMessage * 453.592M;
+                                    weight = weight * 453.592M;
                                     break;
                             }
 
                         }
                     }
 
-                    return convertedMessage;
+                    return weight;
                 }
             }
             finally

@@ -19,8 +19,8 @@ namespace rennoRia.Scale
         {
             try
             {
-                var convertedMessage = new decimal(-1);
-                while(convertedMessage <=0)//This is to handle ST vs US vs QT modes. Just keep probing until stable weight.
+                var weight = new decimal(-1);
+                while(weight <=0)//This is to handle ST vs US vs QT modes. Just keep probing until stable weight.
                 { 
 
                     const int bufferSize = 1024;
@@ -32,7 +32,7 @@ namespace rennoRia.Scale
                     sendMessage[2] = 0x0A; //LF
 
                     stream.Write(sendMessage, 0, sendMessage.Length);
-                    string test = "";
+                    string reply = "";
                     string unitPart = "";
                     int MinPosEndAnswer = 0;
                     while (MinPosEndAnswer <= 0)
@@ -42,34 +42,34 @@ namespace rennoRia.Scale
                         {
                             return null;
                         }
-                        test += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
-                        unitPart = test.Contains("kg") ? "kg" : test.Contains("lb") ? "lb" : test.Contains("g") ? "g" : test.Contains("t") ? "t" : string.Empty;
-                        MinPosEndAnswer = test.IndexOf(unitPart);
+                        reply += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
+                        unitPart = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t" : string.Empty;
+                        MinPosEndAnswer = reply.IndexOf(unitPart);
                     }
 
-                    if (!String.IsNullOrEmpty(test))
+                    if (!String.IsNullOrEmpty(reply))
                     {
-                        int pos = test.IndexOf("S S");
-                        test = test.Substring(pos + 3, test.Length - (pos + 3));
-                        pos = test.IndexOf(unitPart);
-                        test = test.Substring(0, pos).Trim();
+                        int pos = reply.IndexOf("S S");
+                        reply = reply.Substring(pos + 3, reply.Length - (pos + 3));
+                        pos = reply.IndexOf(unitPart);
+                        reply = reply.Substring(0, pos).Trim();
 
-                        test = Regex.Replace(test, @"[^\d,.]", "");
+                        reply = Regex.Replace(reply, @"[^\d,.]", "");
 
-                        if (decimal.TryParse(test, NumberStyles.Any, new CultureInfo("en-US"), out convertedMessage))
+                        if (decimal.TryParse(reply, NumberStyles.Any, new CultureInfo("en-US"), out weight))
                         {
-                            if (convertedMessage > 0)
+                            if (weight > 0)
                             {
                                 switch (unitPart)
                                 {
                                     case "kg":
-                                        convertedMessage = convertedMessage * 1000;
+                                        weight = weight * 1000;
                                         break;
                                     case "t":
-                                        convertedMessage = convertedMessage * 1000 * 1000;
+                                        weight = weight * 1000 * 1000;
                                         break;
                                     case "lb":
-                                        convertedMessage = convertedMessage * 453.592M;
+                                        weight = weight * 453.592M;
                                         break;
                                 }
 
@@ -78,7 +78,7 @@ namespace rennoRia.Scale
                         }
                     }
                 }
-                return convertedMessage;
+                return weight;
             }
             finally
             {

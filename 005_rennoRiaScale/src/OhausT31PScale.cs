@@ -18,8 +18,8 @@ namespace rennoRia.Scale
         {
             decimal? weight = null;
 
-            var nm = new byte[4] { 73, 80, 13, 10 };
-            sp.Write(nm, 0, 4);
+            var request = new byte[4] { 73, 80, 13, 10 };
+            sp.Write(request, 0, 4);
 
             var line = sp.ReadLine();
 
@@ -31,7 +31,7 @@ namespace rennoRia.Scale
                 int space = line.IndexOf(" ", StringComparison.Ordinal);
                 line = line.Substring(space + 1, line.Length - (space + 1));
                 space = line.IndexOf(" ", StringComparison.Ordinal);
-                string weightReal = line.Substring(0, space);
+                string weightText = line.Substring(0, space);
                 line = line.Substring(space + 1, line.Length - (space + 1));
                 // A "?" takes precedence as the end of the unit, so the unit and a following "?"
                 // flag are separated.
@@ -39,7 +39,7 @@ namespace rennoRia.Scale
                 if (space < 0) space = line.TrimEnd().Length;
                 string unit = line.Substring(0, space);
                 // Parsed with en-US, like the other scales.
-                var weightNumber = decimal.Parse(weightReal, new CultureInfo("en-US"));
+                var weightNumber = decimal.Parse(weightText, new CultureInfo("en-US"));
 
                 switch (unit)
                 {

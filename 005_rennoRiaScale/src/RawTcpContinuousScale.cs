@@ -26,7 +26,7 @@ namespace rennoRia.Scale
         public override byte[] ReadFromStream(Stream stream)
         {
             var isRegexSearch = (!string.IsNullOrEmpty(RegexPattern));
-            var ansewer = string.Empty;
+            var answer = string.Empty;
             var receivedBytes = new byte[1024];
             
 
@@ -40,24 +40,24 @@ namespace rennoRia.Scale
                     var bytesRead = stream.Read(receivedBytes, 0, 1024);
                     if (bytesRead == 0)
                         break;
-                    ansewer += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
-                    if (regex.IsMatch(ansewer))
+                    answer += Encoding.ASCII.GetString(receivedBytes, 0, bytesRead).Replace("\0", "");
+                    if (regex.IsMatch(answer))
                         continueRead = false;
                 }
             }
             else
             {
                 stream.Read(receivedBytes, 0, 1024);
-                ansewer = Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
+                answer = Encoding.ASCII.GetString(receivedBytes).Replace("\0", "");
             }
 
 
-            if (string.IsNullOrEmpty(ansewer))
+            if (string.IsNullOrEmpty(answer))
             {
                 return null;
             }
 
-            var resultBytes = Encoding.ASCII.GetBytes(ansewer);
+            var resultBytes = Encoding.ASCII.GetBytes(answer);
 
             return resultBytes;
         }

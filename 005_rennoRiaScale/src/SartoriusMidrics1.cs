@@ -37,10 +37,10 @@ namespace rennoRia.Scale
                 message = message.Replace("\n", "");
                 message = message.Replace("\r", "");
                 message = message.Replace("\0", "");
-                int idx2 = message.IndexOf("MemNo");
-                if (idx2 > -1)
+                int memNoIndex = message.IndexOf("MemNo");
+                if (memNoIndex > -1)
                 {
-                    message = message.Substring(0, idx2);
+                    message = message.Substring(0, memNoIndex);
                 }
 
 

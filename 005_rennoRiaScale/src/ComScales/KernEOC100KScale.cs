@@ -16,10 +16,10 @@ namespace rennoRia.Scale.ComScales
 
         public override decimal? ReadFromPort(SerialPort sp)
         {
-            decimal? weight2 = null;
+            decimal? weight = null;
 
-            var nm = new byte[3] { 83, 13, 10 };
-            sp.Write(nm, 0, 3);
+            var request = new byte[3] { 83, 13, 10 };
+            sp.Write(request, 0, 3);
 
             // The reply is expected as space-separated fields, with value and unit joined in the
             // second field, e.g. "xx 12.5kg". With no space, lineArray[1] throws.
@@ -30,44 +30,44 @@ namespace rennoRia.Scale.ComScales
             if (!string.IsNullOrEmpty(line))
             {
                 string unit = "";
-                string data = "";
+                string weightText = "";
                 string[] lineArray = line.Split(new[] { ' ' });
-                string wert = lineArray[1];
-                char[] wertArray = wert.ToCharArray();
+                string weightField = lineArray[1];
+                char[] weightFieldArray = weightField.ToCharArray();
                 // A letter in the second-to-last position means a two-letter unit such as "kg".
                 // Otherwise the unit is one character, e.g. "12.5g" gives "g" and "12.5".
-                if (Char.IsLetter(wertArray[wertArray.Length - 2]))
+                if (Char.IsLetter(weightFieldArray[weightFieldArray.Length - 2]))
                 {
-                    unit = wertArray[wertArray.Length - 2].ToString() + wertArray[wertArray.Length - 1].ToString();
-                    data = wert.Substring(0, wert.Length - 2);
+                    unit = weightFieldArray[weightFieldArray.Length - 2].ToString() + weightFieldArray[weightFieldArray.Length - 1].ToString();
+                    weightText = weightField.Substring(0, weightField.Length - 2);
                 }
                 else
                 {
-                    unit = wertArray[wertArray.Length - 1].ToString();
-                    data = wert.Substring(0, wert.Length - 1);
+                    unit = weightFieldArray[weightFieldArray.Length - 1].ToString();
+                    weightText = weightField.Substring(0, weightField.Length - 1);
                 }
-                decimal weightWert = decimal.Parse(data, new CultureInfo("en-US"));
+                decimal weightNumber = decimal.Parse(weightText, new CultureInfo("en-US"));
                 switch (unit)
                 {
                     case "kg":
-                        weight2 = weightWert * 1000M;
+                        weight = weightNumber * 1000M;
                         break;
                     case "g":
-                        weight2 = weightWert;
+                        weight = weightNumber;
                         break;
                     case "t":
-                        weight2 = weightWert * 1000000M;
+                        weight = weightNumber * 1000000M;
                         break;
                     case "lb":
-                        weight2 = weightWert * 453.592M;
+                        weight = weightNumber * 453.592M;
                         break;
                     default:
-                        weight2 = weightWert;
+                        weight = weightNumber;
                         break;
                 }
             }
 
-            return weight2;
+            return weight;
         }
     }
 }

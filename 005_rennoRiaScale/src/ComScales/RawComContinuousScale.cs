@@ -43,9 +43,9 @@ namespace rennoRia.Scale.ComScales
             //check for simple weighing, stop when stable message appears
             if (!string.IsNullOrEmpty(RegexPattern))
             {
-                bool weightReceived = true;
+                bool waitingForWeight = true;
                 Regex regex = new Regex(RegexPattern);
-                while (weightReceived)
+                while (waitingForWeight)
                 {
                     // Lines are concatenated without their newlines. There is no limit beyond the
                     // read timeout.
@@ -53,7 +53,7 @@ namespace rennoRia.Scale.ComScales
 
                     if (regex.IsMatch(line))
                     {
-                        weightReceived = false;
+                        waitingForWeight = false;
                     }
                 }
             }

@@ -18,9 +18,9 @@ namespace rennoRia.Scale.ComScales
             decimal? weight = null;
 
             //"<RN>"
-            var nm = new byte[4] { 60, 82, 78, 62 };
+            var request = new byte[4] { 60, 82, 78, 62 };
             // These bytes are the ASCII for "<RN>", as the comment above says.
-            sp.Write(nm, 0, 4);
+            sp.Write(request, 0, 4);
 
             string line = sp.ReadLine();
             line = line.Replace("\r", "");
