@@ -55,12 +55,12 @@ namespace RennoRiaScale
                         rawWeight = "";
                     }
                 }
-                Decimal weigth;
-                if (!Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weigth))
+                Decimal weight;
+                if (!Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weight))
                 {
                     return null;
                 }
-                return weigth;
+                return weight;
             }
             return null;
         }

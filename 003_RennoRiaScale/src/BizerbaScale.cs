@@ -23,26 +23,26 @@ namespace RennoRiaScale
             stream.Write(writeBuffer, 0, writeBuffer.Length);
             stream.Read(readBuffer, 0, 1024);
 
-            string weight = Encoding.ASCII.GetString(readBuffer);
+            string reply = Encoding.ASCII.GetString(readBuffer);
 
-            if (!String.IsNullOrEmpty(weight))
+            if (!String.IsNullOrEmpty(reply))
             {
-                string metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t": String.Empty;
-                weight = Regex.Replace(weight, @"[^\d,.]", "");
+                string unit = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t": String.Empty;
+                reply = Regex.Replace(reply, @"[^\d,.]", "");
                 Decimal value;
-                Decimal.TryParse(weight, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
+                Decimal.TryParse(reply, NumberStyles.Number, CultureInfo.InvariantCulture, out value);
                 if (value > 0)
                 {
-                    if (metric == "g")
+                    if (unit == "g")
                     {
                         value = value / 1000;
                     }
-                    if (metric == "t")
+                    if (unit == "t")
                     {
                         value = value * 1000;
                     }
 
-                    if (metric == "lb")
+                    if (unit == "lb")
                     {
                         value = value * 0.45359m;
                     }

@@ -24,7 +24,7 @@ namespace RennoRiaScale
             {
                 String data = "";
                 String weightLine = "";
-                String weightLineValue = "";
+                String weightUnit = "";
                 Boolean readLines = true;
 
                 decimal? weight = null;
@@ -45,12 +45,12 @@ namespace RennoRiaScale
                 weightLine = data.Substring(0, Math.Min(10, data.Length)).Split(',')[0].Trim();
                 // The unit is checked in the order kg, lb, g, t, so "kg" wins over "g". It is
                 // searched in all the text after the marker, not only in the unit field.
-                weightLineValue = data.Contains("kg") ? "kg" : data.Contains("lb") ? "lb" : data.Contains("g") ? "g" : data.Contains("t") ? "t" : string.Empty;
+                weightUnit = data.Contains("kg") ? "kg" : data.Contains("lb") ? "lb" : data.Contains("g") ? "g" : data.Contains("t") ? "t" : string.Empty;
 
-                if (!string.IsNullOrEmpty(weightLine) && !string.IsNullOrEmpty(weightLineValue))
+                if (!string.IsNullOrEmpty(weightLine) && !string.IsNullOrEmpty(weightUnit))
                 {
                     decimal decWeight = decimal.Parse(weightLine, new CultureInfo("en-US"));
-                    switch (weightLineValue)
+                    switch (weightUnit)
                     {
                         case "kg":
                             weight = decWeight;

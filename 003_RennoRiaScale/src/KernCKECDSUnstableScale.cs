@@ -28,10 +28,10 @@ namespace RennoRiaScale
                 // The value is in columns 4 to 11 and the unit in columns 13 to 14. A reply
                 // shorter than 16 characters gives null.
                 string weightsValue = line.Substring(4, 8).Trim();
-                string weightSign = line.Substring(13, 2).ToLower().Trim();
+                string weightUnit = line.Substring(13, 2).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, new CultureInfo("en-US"));
                 // "lb" is converted to kilograms, and any unlisted unit leaves the weight null.
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = decWeight;

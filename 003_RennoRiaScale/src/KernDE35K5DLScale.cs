@@ -21,8 +21,8 @@ namespace RennoRiaScale
         public override decimal? ReadFromPort(SerialPort sp)
         {
             decimal? weight = null;
-            byte[] price = new byte[] { 0x73, 0x0D, 0x0A };
-            sp.Write(price, 0, 3);
+            byte[] request = new byte[] { 0x73, 0x0D, 0x0A };
+            sp.Write(request, 0, 3);
             string line = sp.ReadLine();
             line = line.Replace("\r", "");
             if (!string.IsNullOrEmpty(line) && line.Length >= 15)
@@ -30,10 +30,10 @@ namespace RennoRiaScale
                 // Columns 4 to 11 hold the value and columns 13 to 14 the unit, for example "kg"
                 // or "g ". The unit is trimmed after lower-casing.
                 string weightsValue = line.Substring(4, 8).Trim();
-                string weightSign = line.Substring(13, 2).ToLower().Trim();
+                string weightUnit = line.Substring(13, 2).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, new CultureInfo("en-US"));
                 // An unknown unit leaves the weight null even when the value parses.
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = decWeight;

@@ -36,20 +36,20 @@ namespace RennoRiaScale
                 stream.Write(writeBuffer, 0, writeBuffer.Length);
 
                 int index = 0;
-                string weight = "";
-                string metric = "";
+                string reply = "";
+                string unit = "";
                 while (index <= 0)
                 {
                     int bytesRead = stream.Read(readBuffer, 0, 1024);
                     if (bytesRead <= 0) break;
-                    weight += Encoding.ASCII.GetString(readBuffer, 0, bytesRead).Replace("\0", "").Replace("\r", "").Replace("\n", "");
-                    metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
-                    index = weight.IndexOf(metric);
+                    reply += Encoding.ASCII.GetString(readBuffer, 0, bytesRead).Replace("\0", "").Replace("\r", "").Replace("\n", "");
+                    unit = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t" : String.Empty;
+                    index = reply.IndexOf(unit);
                 }
-                if (!String.IsNullOrEmpty(weight) && weight.Length >= MinAnswerLength)
+                if (!String.IsNullOrEmpty(reply) && reply.Length >= MinAnswerLength)
                 {
-                    string weightPart = weight.Substring(WeightPartStart, WeightPartLength).Trim();
-                    string unitPart = weight.Substring(UnitPartStart, UnitPartLength).ToLower().Trim();
+                    string weightPart = reply.Substring(WeightPartStart, WeightPartLength).Trim();
+                    string unitPart = reply.Substring(UnitPartStart, UnitPartLength).ToLower().Trim();
 
                     var weightValue = Decimal.Parse(weightPart, parseCulture);
                     switch (unitPart)

@@ -19,8 +19,8 @@ namespace RennoRiaScale
         {
             try
             {
-                byte[] price = new byte[] { 0x53, 0x49, 0x0D, 0x0A };
-                sp.Write(price, 0, 4);
+                byte[] request = new byte[] { 0x53, 0x49, 0x0D, 0x0A };
+                sp.Write(request, 0, 4);
                 string data = sp.ReadLine();
                 if (!string.IsNullOrEmpty(data))
                 {
@@ -39,26 +39,26 @@ namespace RennoRiaScale
                     // parsing with en-US, where "," is a group separator. For example "1,234.5"
                     // gives 1234.5.
                     data = System.Text.RegularExpressions.Regex.Replace(data, "[^\\d,.-]", "");
-                    decimal weightDcimal = decimal.Parse(data, new CultureInfo("en-US"));
+                    decimal weightDecimal = decimal.Parse(data, new CultureInfo("en-US"));
 
                     // Zero values are returned without unit conversion.
-                    if (weightDcimal != 0)
+                    if (weightDecimal != 0)
                     {
                         switch (weightUnit)
                         {
                             case "g":
-                                weightDcimal = weightDcimal / 1000;
+                                weightDecimal = weightDecimal / 1000;
                                 break;
                             case "t":
-                                weightDcimal = weightDcimal * 1000;
+                                weightDecimal = weightDecimal * 1000;
                                 break;
                             case "lb":
-                                weightDcimal = weightDcimal * 0.45359237m;
+                                weightDecimal = weightDecimal * 0.45359237m;
                                 break;
                         }
                     }
 
-                    return weightDcimal;
+                    return weightDecimal;
                 }
             }
             catch (Exception e)

@@ -21,31 +21,31 @@ namespace RennoRiaScale
                 stream.Write(writeBuffer, 0, writeBuffer.Length);
 
                 StreamReader br = new StreamReader(stream);
-                string weight = br.ReadLine();
-                if (!String.IsNullOrEmpty(weight))
+                string reply = br.ReadLine();
+                if (!String.IsNullOrEmpty(reply))
                 {
-                    string metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
-                    int start = weight.IndexOf("S S");
-                    weight = weight.Substring(start + 3, weight.Length - (start + 3));
+                    string unit = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t" : String.Empty;
+                    int start = reply.IndexOf("S S");
+                    reply = reply.Substring(start + 3, reply.Length - (start + 3));
 
-                    int index = weight.IndexOf(metric);
-                    weight = weight.Substring(0, index + metric.Length).Trim();
-                    weight = Regex.Replace(weight, @"[^\d,.\-]", "");
+                    int index = reply.IndexOf(unit);
+                    reply = reply.Substring(0, index + unit.Length).Trim();
+                    reply = Regex.Replace(reply, @"[^\d,.\-]", "");
                     Decimal value = 0;
-                    if (Decimal.TryParse(weight, NumberStyles.Any, new CultureInfo("en-US"), out value))
+                    if (Decimal.TryParse(reply, NumberStyles.Any, new CultureInfo("en-US"), out value))
                     {
                         if (value != 0)
                         {
-                            if (metric == "g")
+                            if (unit == "g")
                             {
                                 value = value / 1000;
                             }
-                            if (metric == "t")
+                            if (unit == "t")
                             {
                                 value = value * 1000;
                             }
 
-                            if (metric == "lb")
+                            if (unit == "lb")
                             {
                                 value = value * 0.45359m;
                             }

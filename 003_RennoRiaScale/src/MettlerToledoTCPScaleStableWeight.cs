@@ -25,42 +25,42 @@ namespace RennoRiaScale
 
                     byte[] writeBuffer = new byte[4] { 0x53, 0x0D, 0x0A, 0x00 };
                     stream.Write(writeBuffer, 0, writeBuffer.Length);
-                    string weight = "";
-                    string metric = "";
+                    string reply = "";
+                    string unit = "";
 
                     int index = 0;
                     while (index <= 0)
                     {
                         int read = stream.Read(readBuffer, 0, 1024);
                         if (read <= 0) return null;
-                        weight += Encoding.ASCII.GetString(readBuffer, 0, read).Replace("\0", "");
-                        metric = weight.Contains("kg") ? "kg" : weight.Contains("lb") ? "lb" : weight.Contains("g") ? "g" : weight.Contains("t") ? "t" : String.Empty;
-                        index = weight.IndexOf(metric);
+                        reply += Encoding.ASCII.GetString(readBuffer, 0, read).Replace("\0", "");
+                        unit = reply.Contains("kg") ? "kg" : reply.Contains("lb") ? "lb" : reply.Contains("g") ? "g" : reply.Contains("t") ? "t" : String.Empty;
+                        index = reply.IndexOf(unit);
                     }
 
-                    if (!String.IsNullOrEmpty(weight))
+                    if (!String.IsNullOrEmpty(reply))
                     {
-                        int start = weight.IndexOf("S S");
-                        weight = weight.Substring(start + 3, weight.Length - (start + 3));
+                        int start = reply.IndexOf("S S");
+                        reply = reply.Substring(start + 3, reply.Length - (start + 3));
 
-                        index = weight.IndexOf(metric);
-                        weight = weight.Substring(0, index).Trim();
-                        weight = Regex.Replace(weight, @"[^\d,.]", "");
-                        if (Decimal.TryParse(weight, NumberStyles.Any, new CultureInfo("en-US"), out value))
+                        index = reply.IndexOf(unit);
+                        reply = reply.Substring(0, index).Trim();
+                        reply = Regex.Replace(reply, @"[^\d,.]", "");
+                        if (Decimal.TryParse(reply, NumberStyles.Any, new CultureInfo("en-US"), out value))
                         {
                             if (value > 0)
                             {
 
-                                if (metric == "g")
+                                if (unit == "g")
                                 {
                                     value = value / 1000;
                                 }
-                                if (metric == "t")
+                                if (unit == "t")
                                 {
                                     value = value * 1000;
                                 }
 
-                                if (metric == "lb")
+                                if (unit == "lb")
                                 {
                                     value = value * 0.45359m;
                                 }

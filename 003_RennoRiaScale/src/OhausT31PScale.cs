@@ -38,12 +38,12 @@ namespace RennoRiaScale
                 // without a trailing space takes the rest of the line as the unit.
                 POS = line.IndexOf(line.Contains("?")? "?" : " ", StringComparison.Ordinal);
                 if (POS < 0) POS = line.TrimEnd().Length;
-                string weightSign = line.Substring(0, POS);
+                string weightUnit = line.Substring(0, POS);
                 
                 // The value is parsed with en-US, like the other models.
                 decimal weightDec = decimal.Parse(weightsValue, new CultureInfo("en-US"));
                 
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = weightDec;

@@ -42,10 +42,10 @@ namespace RennoRiaScale
 
                     // Field 7 holds the unit and field 8 the value. The unit is compared as sent,
                     // without lower-casing.
-                    string weightLineValue = weightLine[7].Trim();
+                    string weightUnit = weightLine[7].Trim();
                     string weightLineValueDecimal = weightLine[8].Trim();
                     decimal decimalWeight = decimal.Parse(weightLineValueDecimal, System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
-                    switch (weightLineValue)
+                    switch (weightUnit)
                     {
                         case "kg":
                             weight = decimalWeight;

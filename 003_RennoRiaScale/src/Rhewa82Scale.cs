@@ -23,7 +23,7 @@ namespace RennoRiaScale
 
         public override decimal? ReadFromPort(SerialPort sp)
         {
-            decimal? wheight = null;                     
+            decimal? weight = null;                     
             ASCIIEncoding encoding = new ASCIIEncoding();
             byte[] message = encoding.GetBytes("<FP01>");
             sp.Write(message, 0, message.Length);
@@ -34,10 +34,10 @@ namespace RennoRiaScale
             {
                 // The weight is taken from the 10 characters that follow the first two.
                 string weightsValue = line.Substring(2, 10).Trim();
-                wheight = decimal.Parse(weightsValue,
+                weight = decimal.Parse(weightsValue,
                                         System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
             }
-            return wheight;
+            return weight;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace RennoRiaScale
 
         public override decimal? ReadFromPort(SerialPort sp)
         {
-            decimal? wheight = null;                     
+            decimal? weight = null;                     
             ASCIIEncoding encoding = new ASCIIEncoding();
             byte[] message = encoding.GetBytes("<GB1>");
             sp.Write(message, 0, message.Length);
@@ -33,10 +33,10 @@ namespace RennoRiaScale
                 // The value is the text before the first "<" in the reply. A reply without "<"
                 // makes IndexOf return -1, and Substring then throws.
                 string weightsValue = line.Substring(0, line.IndexOf("<")).Trim();
-                wheight = decimal.Parse(weightsValue,
+                weight = decimal.Parse(weightsValue,
                                         System.Globalization.CultureInfo.CreateSpecificCulture("en-US"));
             }
-            return wheight;
+            return weight;
         }
     }
 }

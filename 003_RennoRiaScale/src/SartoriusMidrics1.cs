@@ -20,8 +20,8 @@ namespace RennoRiaScale
     #region Public Methods
     public override Decimal? ReadFromStream(Stream stream)
     {
-      ASCIIEncoding asen = new ASCIIEncoding();
-      byte[] getMassRequest = asen.GetBytes(messageGetWeight);
+      ASCIIEncoding encoding = new ASCIIEncoding();
+      byte[] getMassRequest = encoding.GetBytes(messageGetWeight);
       byte[] getMassResponse = new byte[bufferSize];
 
       stream.Write(getMassRequest, 0, getMassRequest.Length); // Send request for weight
@@ -44,10 +44,10 @@ namespace RennoRiaScale
                     return 0M;
                 }
         rawWeight = rawWeight.Substring(startIndex, 10).Trim();
-        Decimal weigth = 0;
-        if (Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weigth))
+        Decimal weight = 0;
+        if (Decimal.TryParse(rawWeight, NumberStyles.Number, CultureInfo.InvariantCulture, out weight))
         {
-          return weigth;
+          return weight;
         }
         else
         {

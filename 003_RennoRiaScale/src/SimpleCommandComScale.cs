@@ -46,11 +46,11 @@ namespace RennoRiaScale
             if (!string.IsNullOrEmpty(line) && line.Length >= MinAnswerLength)
             {
                 string weightsValue = line.Substring(WeightPartStart, WeightPartLength).Trim();
-                string weightSign = line.Substring(UnitPartStart, UnitPartLength).ToLower().Trim();
+                string weightUnit = line.Substring(UnitPartStart, UnitPartLength).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, ParseCulture);
                 // For example "   12.50 kg" gives 12.50. With the unit "g", 500 gives 0.5, and
                 // "lb" is multiplied by 0.45359237. An unlisted unit gives null.
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = decWeight;

@@ -27,32 +27,32 @@ namespace RennoRiaScale.ComScales
             line = line.Replace("\r", "");
             if (!string.IsNullOrEmpty(line))
             {
-                string weightSign = "";
+                string weightUnit = "";
                 string weightValue = "" ;
                 // The reply is split on single spaces, so extra padding shifts which field sits at
                 // index 1.
                 string[] data = line.Split(' ');
                 string weightPart = data[1];
-                char[] arrayWight = weightPart.ToCharArray();
+                char[] arrayWeight = weightPart.ToCharArray();
                 // When the second-to-last character is a letter, the unit is two characters long;
                 // otherwise it is one. For example "12.5kg" gives "kg" and 12.5, and "3.2g" gives
                 // "g" and 3.2.
-                if (char.IsLetter(arrayWight[arrayWight.Length - 2]))
+                if (char.IsLetter(arrayWeight[arrayWeight.Length - 2]))
                 {
-                    weightSign = arrayWight[arrayWight.Length - 2].ToString() +
-                                 arrayWight[arrayWight.Length - 1].ToString();
+                    weightUnit = arrayWeight[arrayWeight.Length - 2].ToString() +
+                                 arrayWeight[arrayWeight.Length - 1].ToString();
 
                     weightValue = weightPart.Substring(0, weightPart.Length - 2);
                 }
                 else
                 {
-                    weightSign = arrayWight[arrayWight.Length - 1].ToString();
+                    weightUnit = arrayWeight[arrayWeight.Length - 1].ToString();
                     weightValue = weightPart.Substring(0, weightPart.Length - 1);
                 }
 
                 decimal decWeight = decimal.Parse(weightValue, new CultureInfo("en-US"));
                 // The unit is not lower-cased here, so "KG" leaves the weight null.
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = decWeight;

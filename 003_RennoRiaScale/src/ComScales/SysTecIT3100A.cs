@@ -31,10 +31,10 @@ namespace RennoRiaScale.ComScales
                 // column further right than in AveryBerkelC316Scale, because the angle brackets
                 // are not stripped here.
                 string weightsValue = line.Substring(39, 8).Trim();
-                string weightSign = line.Substring(47, 2).ToLower().Trim();
+                string weightUnit = line.Substring(47, 2).ToLower().Trim();
                 decimal decWeight = decimal.Parse(weightsValue, new CultureInfo("en-US"));
                 // A unit that is not listed leaves the weight null.
-                switch (weightSign)
+                switch (weightUnit)
                 {
                     case "kg":
                         weight = decWeight;
