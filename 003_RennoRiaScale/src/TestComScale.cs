@@ -16,8 +16,7 @@ namespace RennoRiaScale
         #region Public Methods
         public override Decimal? ReadFromPort(SerialPort sp)
         {
-            decimal val = (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
-            return val;
+            return (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
         }
         #endregion
     }

@@ -16,8 +16,7 @@ namespace RennoRiaScale
 
         public Decimal? Scale()
         {
-            decimal val = (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
-            return val;
+            return (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
         }
 
         #endregion

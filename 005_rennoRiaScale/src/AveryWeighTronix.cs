@@ -9,7 +9,6 @@ namespace rennoRia.Scale
 {
     public class AveryWeighTronix : TcpScale
     {
-        private const string messageGetWeight = "0x7";
         private const int bufferSize = 1024;
 
         public AveryWeighTronix(IPAddress ipAddress, int port, int timeout)
@@ -19,7 +18,6 @@ namespace rennoRia.Scale
 
         public override decimal? ReadFromStream(Stream stream)
         {
-            ASCIIEncoding encoding = new ASCIIEncoding();
             byte[] messageGetWeightBytes = new byte[1] { 0x07 };
             byte[] receivedBytes = new byte[bufferSize];
 

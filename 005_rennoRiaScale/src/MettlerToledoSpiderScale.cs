@@ -45,7 +45,6 @@ namespace rennoRia.Scale
                                 weightNumber = weightNumber * 1000M;
                                 break;
                             case "g":
-                                weightNumber = weightNumber;
                                 break;
                             case "t":
                                 weightNumber = weightNumber * 1000000M;

@@ -57,9 +57,7 @@ namespace rennoRia.Scale
                 return null;
             }
 
-            var resultBytes = Encoding.ASCII.GetBytes(answer);
-
-            return resultBytes;
+            return Encoding.ASCII.GetBytes(answer);
         }
     }
 }

@@ -13,16 +13,12 @@ namespace rennoRia.Scale
 
         public override decimal? Scale()
         {   
-                var weight = DateTime.Now.Hour + DateTime.Now.Minute / 100M;
-
-                return weight;
+                return DateTime.Now.Hour + DateTime.Now.Minute / 100M;
         }
 
         public override decimal? ReadFromPort(SerialPort sp)
         {
-            var weight = DateTime.Now.Hour + DateTime.Now.Minute / 100M;
-
-            return weight;
+            return DateTime.Now.Hour + DateTime.Now.Minute / 100M;
         }
     }
 }

@@ -8,8 +8,7 @@ namespace rennoRia.Scale
 
         public decimal? Scale()
         {
-            var weight = DateTime.Now.Hour + DateTime.Now.Minute / 100M;
-            return weight;
+            return DateTime.Now.Hour + DateTime.Now.Minute / 100M;
         }
     }
 }
