@@ -37,7 +37,7 @@ namespace rennoRia.Scale
                     int MinPosEndAnswer = 0;
                     while (MinPosEndAnswer <= 0)
                     {
-                        int bytesRead = stream.Read(receivedBytes, 0, 1024);
+                        int bytesRead = stream.Read(receivedBytes, 0, bufferSize);
                         if (bytesRead <= 0)
                         {
                             return null;
