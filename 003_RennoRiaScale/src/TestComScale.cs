@@ -16,7 +16,7 @@ namespace RennoRiaScale
         #region Public Methods
         public override Decimal? ReadFromPort(SerialPort sp)
         {
-            return (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
+            return DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
         }
         #endregion
     }

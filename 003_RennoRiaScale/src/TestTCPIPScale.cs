@@ -16,7 +16,7 @@ namespace RennoRiaScale
 
         public Decimal? Scale()
         {
-            return (decimal)DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
+            return DateTime.Now.Hour + (decimal)DateTime.Now.Minute / 100;
         }
 
         #endregion
