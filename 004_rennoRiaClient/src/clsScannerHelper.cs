@@ -39,7 +39,7 @@ namespace cyleto.WebPeripherals.Scanning
             if (null != scn && scn.ID > 0 && false == string.IsNullOrEmpty(scn.IPAddress))
             {
                 _LastScannedBarcode = null;
-                _SleepTimer = 2;
+                _RetryDelaySeconds = 2;
                 _ResettingSocket = false;
                 _LastSignal = DateTime.Now;
 
@@ -74,7 +74,7 @@ namespace cyleto.WebPeripherals.Scanning
                             TryReconnecting();
                         else
                         {
-                            _SleepTimer = 2;
+                            _RetryDelaySeconds = 2;
                             if (!_ResettingSocket && false == _Socket.ReceiveAsync(_SockArgs))
                                 OnSocketEventCompleted(_Socket, _SockArgs);
                         }
@@ -97,10 +97,10 @@ namespace cyleto.WebPeripherals.Scanning
                         if (false == string.IsNullOrEmpty(buffer))
                         {
                             var splitter = new[] { "<BR>" };
-                            var spLst = buffer.Split(splitter, StringSplitOptions.RemoveEmptyEntries);
-                            foreach (var spItem in spLst)
+                            var codes = buffer.Split(splitter, StringSplitOptions.RemoveEmptyEntries);
+                            foreach (var code in codes)
                             {
-                                buffer = spItem;
+                                buffer = code;
 
                                 // Line breaks and NUL padding are removed, so a fragment that is
                                 // only whitespace raises nothing.
@@ -172,14 +172,14 @@ namespace cyleto.WebPeripherals.Scanning
 
         private static void TryReconnecting()
         {
-            if (_SleepTimer > 0)
+            if (_RetryDelaySeconds > 0)
             {
                 RaiseScannerOffline();
-                System.Threading.Thread.Sleep(_SleepTimer * 1000);
+                System.Threading.Thread.Sleep(_RetryDelaySeconds * 1000);
                 // Back-off before each retry runs 2, 4, 8, 16, 32 seconds, then stays at 32. A
                 // successful connect resets it to 2. The sleep blocks whichever thread reports the
                 // failure.
-                _SleepTimer = _SleepTimer >= 32 ? _SleepTimer : _SleepTimer * 2;
+                _RetryDelaySeconds = _RetryDelaySeconds >= 32 ? _RetryDelaySeconds : _RetryDelaySeconds * 2;
                 if (null != _Scanner)
                 {
                     // A socket whose connect failed can't connect again: each retry takes a new one.
@@ -199,8 +199,8 @@ namespace cyleto.WebPeripherals.Scanning
         {
             // Produces "Name (address:port): N", where N is the whole seconds since the last
             // signal. It returns an empty string when no scanner is set.
-            string s = _Scanner != null ? string.Format("{0} ({1}:{2}): {3}", _Scanner.Name ?? string.Empty, _Scanner.IPAddress, _Scanner.IPPort, (int)(DateTime.Now - _LastSignal).TotalSeconds) : string.Empty;
-            return new ScanResult(s);
+            string offlineInfo = _Scanner != null ? string.Format("{0} ({1}:{2}): {3}", _Scanner.Name ?? string.Empty, _Scanner.IPAddress, _Scanner.IPPort, (int)(DateTime.Now - _LastSignal).TotalSeconds) : string.Empty;
+            return new ScanResult(offlineInfo);
         }
 
         private static void RaiseScannerOffline()
@@ -215,7 +215,7 @@ namespace cyleto.WebPeripherals.Scanning
                 BarcodeScanned(_Scanner, new EventArgs());
         }
 
-        private static int _SleepTimer = 2;
+        private static int _RetryDelaySeconds = 2;
         private static string _LastScannedBarcode;
         private static Scanner _Scanner = null;
         private static byte[] _ReceivedBuffer = new byte[256];
