@@ -16,10 +16,10 @@ namespace PLCClient
             if(ChromeBrowser.JavascriptObjectRepository.IsBound("loginBridge"))
                 ChromeBrowser.JavascriptObjectRepository.UnRegister("loginBridge");
 
-            bool loginBridge = false;
-            if (bool.TryParse(ConfigurationManager.AppSettings["AutomaticLoginActivate"], out loginBridge))
+            bool automaticLogin = false;
+            if (bool.TryParse(ConfigurationManager.AppSettings["AutomaticLoginActivate"], out automaticLogin))
             {
-                this._LoginBridgeActivate = loginBridge;
+                this._LoginBridgeActivate = automaticLogin;
             }
             if (this._LoginBridgeActivate)
             {

@@ -11,8 +11,8 @@ namespace PLCClient.Customisation
 
         public void SaveCredentials(LoginCredentials credentials)
         {
-            ProfileStore update = new ProfileStore();
-            update.UpdateLoginCredentials(credentials);
+            ProfileStore store = new ProfileStore();
+            store.UpdateLoginCredentials(credentials);
         }
     }
 }

@@ -51,8 +51,8 @@ namespace PLCClient.Customisation
                     string username = ConfigurationManager.AppSettings["Username"];
                     //Password
                     string password = ConfigurationManager.AppSettings["Password"];
-                    string encrypted;
-                    string decrypted = DPAPI.Decrypt(password, Entropy, out encrypted);
+                    string description;
+                    string decrypted = DPAPI.Decrypt(password, Entropy, out description);
 
                     return new LoginCredentials { Username = username, Password = decrypted };
                 }
