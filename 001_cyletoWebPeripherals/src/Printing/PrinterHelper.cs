@@ -38,16 +38,16 @@ namespace cyleto.WebPeripherals.Printing
                         {
                             case SocketAsyncOperation.Connect:
                                 {
-                                    var networkprintJob = (NetworkPrintJob)args.UserToken;
+                                    var printJob = (NetworkPrintJob)args.UserToken;
                                     if (!socket.Connected)
                                     {
-                                        throw new TimeoutException($"Failed to connect to {networkprintJob.Printer.IPAddress} over port {networkprintJob.Printer.Port}.");
+                                        throw new TimeoutException($"Failed to connect to {printJob.Printer.IPAddress} over port {printJob.Printer.Port}.");
                                     }
                                     #region Send given label
-                                    var encoding = PrinterUtilities.GetEncoding(networkprintJob.Printer);
-                                    if (networkprintJob.Labels != null && encoding != null)
+                                    var encoding = PrinterUtilities.GetEncoding(printJob.Printer);
+                                    if (printJob.Labels != null && encoding != null)
                                     {
-                                        byte[] buffer = encoding.GetBytes(networkprintJob.Labels.Aggregate("", (current, s) => current + s));
+                                        byte[] buffer = encoding.GetBytes(printJob.Labels.Aggregate("", (current, s) => current + s));
                                         args.SetBuffer(buffer, 0, buffer.Length);
                                         if (!socket.SendAsync(args))
                                         {
@@ -99,9 +99,9 @@ namespace cyleto.WebPeripherals.Printing
         {
             var printerName = printer != null ? string.IsNullOrWhiteSpace(printer.LocalName) ? printer.Name : printer.LocalName : null;
             byte[] dataArray;
-            foreach (string l in labelData)
+            foreach (string label in labelData)
             {
-                dataArray = PrinterUtilities.GetUTF8Bytes(l);
+                dataArray = PrinterUtilities.GetUTF8Bytes(label);
                 RawPrinterHelper.SendByteArrayToPrinter(printerName, dataArray, 1);
             }
         }
