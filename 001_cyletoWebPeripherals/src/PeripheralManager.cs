@@ -45,9 +45,9 @@ namespace cyleto.WebPeripherals
             ReturnScanResult(ScannerHelper.GetOfflineInformation(), true);
         }
 
-        private void ReturnScanResult(ScanResult r, bool error)
+        private void ReturnScanResult(ScanResult result, bool error)
         {
-            Deployment.Current.Dispatcher.BeginInvoke(new Action(() => ((ScriptObject)HtmlPage.Window).Invoke(error ? "onScanError" : "onScanResult", r)));
+            Deployment.Current.Dispatcher.BeginInvoke(new Action(() => ((ScriptObject)HtmlPage.Window).Invoke(error ? "onScanError" : "onScanResult", result)));
         }
     }
 }

@@ -57,9 +57,9 @@ namespace RennoRiaClient
         /// <summary>
         /// Hands the result to the page: onScanError for an offline report, else onScanResult.
         /// </summary>
-        private void ReturnScanResult(ScanResult r, bool error)
+        private void ReturnScanResult(ScanResult result, bool error)
         {
-            _browser.ExecuteScriptAsync(error ? "onScanError" : "onScanResult", r);
+            _browser.ExecuteScriptAsync(error ? "onScanError" : "onScanResult", result);
         }
     }
 }
