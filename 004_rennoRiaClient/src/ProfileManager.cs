@@ -90,7 +90,7 @@ namespace rennoRia.Client
             // several profiles, the user has to choose.
             if (cb_ProfileList.Items.Count == 1)
             {
-                var selectedId = int.Parse((cb_ProfileList.Items[0] as ComboboxItem).ID.ToString());
+                var selectedId = (cb_ProfileList.Items[0] as ComboboxItem).ID;
                 string url = (cb_ProfileList.Items[0] as ComboboxItem).URL.ToString();
 
                 // This writes to the in-memory AppSettings collection only, not to the config
