@@ -167,14 +167,14 @@ namespace GarteTia
 			var shippingServiceTimeout = string.IsNullOrEmpty(ConfigurationManager.AppSettings["ShippingServiceTimeout"]) ? 60 : int.Parse(ConfigurationManager.AppSettings["ShippingServiceTimeout"]);
 			var organisationServiceTimeout = string.IsNullOrEmpty(ConfigurationManager.AppSettings["OrganisationServiceTimeout"]) ? 60 : int.Parse(ConfigurationManager.AppSettings["OrganisationServiceTimeout"]);
 			var peripheralServiceUrl = ConfigurationManager.AppSettings["PeripheralServiceUrl"];
-			string nuLanguageID = ConfigurationManager.AppSettings["LanguageID"];
+			string languageID = ConfigurationManager.AppSettings["LanguageID"];
 
 			Boolean exportingServiceActive = false;
 			Boolean shipmentImportingServiceActive = false;
 			Boolean addressImportServiceActive = false;
 			string orgUnitUniqueID = "";
 			Int32 clientId = 0;
-			int funcID = 0;
+			int functionalClientID = 0;
 			Int32 orgUnitId = 0;
 			Boolean isShipmentTrackingServiceActive = false;
 			Boolean isAddressTrackingServiceActive = false;
@@ -280,7 +280,7 @@ namespace GarteTia
 					orgUnitUniqueID = ConfigurationManager.AppSettings["OrgUnitUniqueID" + clientCounter];
 
 					// HiearchyLevel Settings
-					funcID = String.IsNullOrEmpty(ConfigurationManager.AppSettings["FunctionalClientID" + clientCounter]) ? 0 : Int32.Parse(ConfigurationManager.AppSettings["FunctionalClientID" + clientCounter]);
+					functionalClientID = String.IsNullOrEmpty(ConfigurationManager.AppSettings["FunctionalClientID" + clientCounter]) ? 0 : Int32.Parse(ConfigurationManager.AppSettings["FunctionalClientID" + clientCounter]);
 					orgUnitId = String.IsNullOrEmpty(ConfigurationManager.AppSettings["OrgUnitID" + clientCounter]) ? 0 : Int32.Parse(ConfigurationManager.AppSettings["OrgUnitID" + clientCounter]);
 
 					shipmentDirectoryPath = ConfigurationManager.AppSettings["ShipmentImportDirectoryPath" + clientCounter] ?? ConfigurationManager.AppSettings["ImportDirectoryPath" + clientCounter];
@@ -461,7 +461,7 @@ namespace GarteTia
 						activeServices += "ShipmentImportingService, ";
 						// The manager is stored in the same slot that is passed to the worker,
 						// because the DoWork handler looks it up by that index.
-						_shipmentDirectoryListenerManager[clientCounter] = new DirectoryListenerManager(clientId, orgUnitId, nuLanguageID, funcID, orgUnitUniqueID,
+						_shipmentDirectoryListenerManager[clientCounter] = new DirectoryListenerManager(clientId, orgUnitId, languageID, functionalClientID, orgUnitUniqueID,
 							shipmentDirectoryPath, shipmentEncoding, shipmentIgnoreFileExtensions, shipmentFileExchangePort,
 							printerRennoRiawork, printerDocumentRennoRiawork, printerAdditionalPrinter1Network,
 							printerAdditionalPrinter2Network, printerAdditionalPrinter3Network,
@@ -490,7 +490,7 @@ namespace GarteTia
 					if (addressImportServiceActive)
 					{
 						activeServices += "AddressImportingService, ";
-						_addressDirectoryListenerManager[clientCounter] = new DirectoryListenerManager(clientId, orgUnitId, nuLanguageID, funcID, orgUnitUniqueID,
+						_addressDirectoryListenerManager[clientCounter] = new DirectoryListenerManager(clientId, orgUnitId, languageID, functionalClientID, orgUnitUniqueID,
 							addressDirectoryPath, addressEncoding, addressIgnoreFileExtensions, addressFileExchangePort,
 							null, null, null, null, null,
 							addressPauseDuration, organisationServiceTimeout,
@@ -514,7 +514,7 @@ namespace GarteTia
 					if (exportingServiceActive)
 					{
 						activeServices += "ExportingService, ";
-						_exportListenerManager[clientCounter] = new ExportListenerManager(clientId, orgUnitId, nuLanguageID, funcID, orgUnitUniqueID,
+						_exportListenerManager[clientCounter] = new ExportListenerManager(clientId, orgUnitId, languageID, functionalClientID, orgUnitUniqueID,
 							exportDirectoryPath, exportFileExchangePort,
 							exportPauseDuration, shippingServiceTimeout,
 							exportFileType, exportFileName);
@@ -536,9 +536,9 @@ namespace GarteTia
 			// This cuts the last two characters, which removes the trailing ", " after the last
 			// service name. When no service is active it removes the two spaces after the colon
 			// instead. The string is never shorter than two characters, so the cut cannot fail.
-			string errorMessage = activeServices.Substring(0, activeServices.Length - 2);
+			string startedServices = activeServices.Substring(0, activeServices.Length - 2);
 
-			ManagerBase.Log(errorMessage, "Starting Service(s)", System.Diagnostics.TraceEventType.Information);
+			ManagerBase.Log(startedServices, "Starting Service(s)", System.Diagnostics.TraceEventType.Information);
 		}
 
 		/// <summary>
@@ -588,36 +588,36 @@ namespace GarteTia
 				var keyPrinting = @"HKEY_LOCAL_MACHINE\SOFTWARE\Cyleto Solutions\Cyleto Printing";
 				// Registry.GetValue returns null when the key is missing and the given default
 				// when only the value is missing. Both cases count as empty below.
-				var value = (string)Registry.GetValue(keyDataExchange, "MailQueueUserName", "");
+				var userName = (string)Registry.GetValue(keyDataExchange, "MailQueueUserName", "");
 
-				if (string.IsNullOrEmpty(value))
-					value = (string)Registry.GetValue(keyPrinting, "MailQueueUserName", "");
+				if (string.IsNullOrEmpty(userName))
+					userName = (string)Registry.GetValue(keyPrinting, "MailQueueUserName", "");
 
-				var value2 = (string)Registry.GetValue(keyDataExchange, "MailQueuePassword", "");
+				var password = (string)Registry.GetValue(keyDataExchange, "MailQueuePassword", "");
 
-				if (string.IsNullOrEmpty(value2))
-					value2 = (string)Registry.GetValue(keyPrinting, "MailQueuePassword", "");
+				if (string.IsNullOrEmpty(password))
+					password = (string)Registry.GetValue(keyPrinting, "MailQueuePassword", "");
 
-				if (!string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(value2))
+				if (!string.IsNullOrEmpty(userName) && !string.IsNullOrEmpty(password))
 				{
-					mail.Username = value;
+					mail.Username = userName;
 					// The stored password goes through EnsureDecryptPassword before it is used.
-					mail.Password = SecurityUtils.EnsureDecryptPassword(value2);
+					mail.Password = SecurityUtils.EnsureDecryptPassword(password);
 				}
 				else
 				{
 					//Case 2: user and password are defined in the wow node
-					value = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto DataExchange", "MailQueueUserName", "");
-					if (string.IsNullOrEmpty(value))
-						value = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto Printing", "MailQueueUserName", "");
-					value2 = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto DataExchange", "MailQueuePassword", "");
-					if (string.IsNullOrEmpty(value2))
-						value2 = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto Printing", "MailQueuePassword", "");
+					userName = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto DataExchange", "MailQueueUserName", "");
+					if (string.IsNullOrEmpty(userName))
+						userName = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto Printing", "MailQueueUserName", "");
+					password = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto DataExchange", "MailQueuePassword", "");
+					if (string.IsNullOrEmpty(password))
+						password = (string)Registry.GetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Cyleto Solutions\Cyleto Printing", "MailQueuePassword", "");
 
-					if (!string.IsNullOrEmpty(value) && !string.IsNullOrEmpty(value2))
+					if (!string.IsNullOrEmpty(userName) && !string.IsNullOrEmpty(password))
 					{
-						mail.Username = value;
-						mail.Password = SecurityUtils.EnsureDecryptPassword(value2);
+						mail.Username = userName;
+						mail.Password = SecurityUtils.EnsureDecryptPassword(password);
 					}
 					else
 					{
@@ -641,7 +641,7 @@ namespace GarteTia
 			// listener stays stopped until the service restarts.
 			try
 			{
-				Int32 sleepDuration = 0;
+				Int32 failureCount = 0;
 				int clientCounter = (int)doWorkEventArgs.Argument;
 
 				// OnStop sets the worker array to null, so this null check ends the loop as well
@@ -652,7 +652,7 @@ namespace GarteTia
 					try
 					{
 						_shipmentErrorDirectoryListenerManager[clientCounter].ProcessQueue();
-						sleepDuration = 0;
+						failureCount = 0;
 					}
 					catch (Exception ex)
 					{
@@ -660,17 +660,17 @@ namespace GarteTia
 						// the back-off.
 						if (!ManagerBase.IsServerTimeoutException(ex))
 						{
-							sleepDuration++;
+							failureCount++;
 							ManagerBase.LogException(ex);
 						}
 					}
-					if (sleepDuration > 0)
+					if (failureCount > 0)
 					{
 						// Back-off after repeated non-timeout failures is the square of the
 						// failure count in seconds, capped at one minute: 1 gives 1 s, 2 gives 4
 						// s, 3 gives 9 s, and 8 or more gives 60 s. A success resets the count, so
 						// the next ProcessQueue call runs without any sleep.
-						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+						Thread.Sleep((int)Math.Min(Math.Pow(failureCount, 2) * 1000, 60 * 1000));
 					}
 				}
 			}
@@ -683,7 +683,7 @@ namespace GarteTia
 		{
 			try
 			{
-				Int32 sleepDuration = 0;
+				Int32 failureCount = 0;
 				int clientCounter = (int)doWorkEventArgs.Argument;
 
 				while (_addressErrorDirectoryListenerWorker != null && !_addressErrorDirectoryListenerWorker[clientCounter].CancellationPending)
@@ -691,19 +691,19 @@ namespace GarteTia
 					try
 					{
 						_addressErrorDirectoryListenerManager[clientCounter].ProcessQueue();
-						sleepDuration = 0;
+						failureCount = 0;
 					}
 					catch (Exception ex)
 					{
 						if (!ManagerBase.IsServerTimeoutException(ex))
 						{
-							sleepDuration++;
+							failureCount++;
 							ManagerBase.LogException(ex);
 						}
 					}
-					if (sleepDuration > 0)
+					if (failureCount > 0)
 					{
-						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+						Thread.Sleep((int)Math.Min(Math.Pow(failureCount, 2) * 1000, 60 * 1000));
 					}
 				}
 			}
@@ -716,7 +716,7 @@ namespace GarteTia
 		{
 			try
 			{
-				Int32 sleepDuration = 0;
+				Int32 failureCount = 0;
 				int clientCounter = (int)doWorkEventArgs.Argument;
 
 				while (_shipmentDirectoryListenerWorker != null && !_shipmentDirectoryListenerWorker[clientCounter].CancellationPending)
@@ -724,19 +724,19 @@ namespace GarteTia
 					try
 					{
 						_shipmentDirectoryListenerManager[clientCounter].ProcessQueue();
-						sleepDuration = 0;
+						failureCount = 0;
 					}
 					catch (Exception ex)
 					{
 						if (!ManagerBase.IsServerTimeoutException(ex))
 						{
-							sleepDuration++;
+							failureCount++;
 							ManagerBase.LogException(ex);
 						}
 					}
-					if (sleepDuration > 0)
+					if (failureCount > 0)
 					{
-						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+						Thread.Sleep((int)Math.Min(Math.Pow(failureCount, 2) * 1000, 60 * 1000));
 					}
 				}
 			}
@@ -749,7 +749,7 @@ namespace GarteTia
 		{
 			try
 			{
-				Int32 sleepDuration = 0;
+				Int32 failureCount = 0;
 				int clientCounter = (int)doWorkEventArgs.Argument;
 
 				while (_addressDirectoryListenerWorker != null && !_addressDirectoryListenerWorker[clientCounter].CancellationPending)
@@ -757,19 +757,19 @@ namespace GarteTia
 					try
 					{
 						_addressDirectoryListenerManager[clientCounter].ProcessQueue();
-						sleepDuration = 0;
+						failureCount = 0;
 					}
 					catch (Exception ex)
 					{
 						if (!ManagerBase.IsServerTimeoutException(ex))
 						{
-							sleepDuration++;
+							failureCount++;
 							ManagerBase.LogException(ex);
 						}
 					}
-					if (sleepDuration > 0)
+					if (failureCount > 0)
 					{
-						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+						Thread.Sleep((int)Math.Min(Math.Pow(failureCount, 2) * 1000, 60 * 1000));
 					}
 				}
 			}
@@ -783,7 +783,7 @@ namespace GarteTia
 		{
 			try
 			{
-				Int32 sleepDuration = 0;
+				Int32 failureCount = 0;
 				int clientCounter = (int)doWorkEventArgs.Argument;
 
 				while (_exportListenerWorker != null && !_exportListenerWorker[clientCounter].CancellationPending)
@@ -791,7 +791,7 @@ namespace GarteTia
 					try
 					{
 						_exportListenerManager[clientCounter].ProcessQueue();
-						sleepDuration = 0;
+						failureCount = 0;
 					}
 					catch (Exception ex)
 					{
@@ -800,14 +800,14 @@ namespace GarteTia
 							// The failure count stops at 8 here. 8 squared is 64 s, which is
 							// already above the 60 s cap, so the sleep stays at one minute while
 							// the count cannot keep growing.
-							if (sleepDuration < 8)
-								sleepDuration++;
+							if (failureCount < 8)
+								failureCount++;
 							ManagerBase.LogException(ex);
 						}
 					}
-					if (sleepDuration > 0)
+					if (failureCount > 0)
 					{
-						Thread.Sleep((int)Math.Min(Math.Pow(sleepDuration, 2) * 1000, 60 * 1000));
+						Thread.Sleep((int)Math.Min(Math.Pow(failureCount, 2) * 1000, 60 * 1000));
 					}
 				}
 			}

@@ -469,7 +469,7 @@ namespace GarteTia
                                  && ImportFileType == "XML")
                             {
                                 stopwatch.Start();
-                                var x = XMLSpliter.split(
+                                var partCount = XMLSpliter.split(
                                     fileContent,
                                     SplitNode,
                                     Path.GetFileNameWithoutExtension(fileInfo.Name), ImportDirectoryPath,
@@ -482,7 +482,7 @@ namespace GarteTia
                                 // XMLSpliter.split returning more than zero is taken to mean parts
                                 // were written, so the original goes to split. Otherwise the whole
                                 // file is uploaded.
-                                if (x > 0)
+                                if (partCount > 0)
                                 {
                                     //move to split folder
                                     targetPath = Path.Combine(splitDirectory, fileName);
@@ -730,22 +730,22 @@ namespace GarteTia
         /// <summary>
         /// Checks Targetdestination if the file exists, and Adds (1),(2),...,(n) if the original file already exists.
         /// </summary>
-        /// <param name="FileNameWithExtention">source example.pdf</param>
-        /// <param name="DocumentDownloadPath">path to checked directory</param>
+        /// <param name="fileNameWithoutExtension">source example, without ".pdf"</param>
+        /// <param name="directory">path to checked directory</param>
         /// <param name="counter">counter for (1),(2),...,(n)</param>
         /// <param name="suffix">internally used</param>
         /// <returns>correct filename for not overwriting labels/DocumentDownloadPath, can have mulitple filenames for n copies</returns>
-        private string CheckFileName(string FileNameWithExtention, string DocumentDownloadPath, int counter = 0, string suffix = "")
+        private string CheckFileName(string fileNameWithoutExtension, string directory, int counter = 0, string suffix = "")
         {
             // The ".pdf" extension is assumed here, so the caller must pass the name without it.
-            if (File.Exists(Path.Combine(DocumentDownloadPath, (FileNameWithExtention + suffix) + ".pdf")) == false)
+            if (File.Exists(Path.Combine(directory, (fileNameWithoutExtension + suffix) + ".pdf")) == false)
             {
-                return FileNameWithExtention + suffix;
+                return fileNameWithoutExtension + suffix;
             }
             else
             {
                 suffix = "(" + counter.ToString() + ")";
-                return CheckFileName(FileNameWithExtention, DocumentDownloadPath, counter = counter + 1, suffix);
+                return CheckFileName(fileNameWithoutExtension, directory, counter = counter + 1, suffix);
             }
         }
 
@@ -786,11 +786,11 @@ namespace GarteTia
             bool endsWithEqualSign = base64ToSplit[base64ToSplit.Length - 1] == '=';
             // The trailing empty piece left by a final '=' is dropped, so no extra "=" block is
             // produced.
-            string[] testArray = new string[base64Array.Length - 1];
+            string[] trimmedBase64Array = new string[base64Array.Length - 1];
             if (endsWithEqualSign && String.IsNullOrEmpty(base64Array[base64Array.Length - 1]))
             {
-                Array.Copy(base64Array, testArray, base64Array.Length - 1);
-                base64Array = testArray;
+                Array.Copy(base64Array, trimmedBase64Array, base64Array.Length - 1);
+                base64Array = trimmedBase64Array;
             }
             List<string> splittedBase64 = new List<String>();
             for (int i = 0; i < base64Array.Length; i++)
@@ -817,7 +817,7 @@ namespace GarteTia
         /// <returns>Liste der Ausgabe BASE64 Strings, die ein Dokument enthalten</returns>
         private List<string> checkBase64PdfHeader(List<string> base64Strings)
         {
-            List<string> overheadedString = new List<string>();
+            List<string> documentBase64Strings = new List<string>();
             foreach (string base64Str in base64Strings)
             {
                 try
@@ -848,12 +848,12 @@ namespace GarteTia
                     }
                     if (base64ListLocal.Count > 0)
                     {
-                        overheadedString.AddRange(base64ListLocal);
+                        documentBase64Strings.AddRange(base64ListLocal);
 
                     }
                     else
                     {
-                        overheadedString.Add(base64Str);
+                        documentBase64Strings.Add(base64Str);
                     }
 
                 }
@@ -863,7 +863,7 @@ namespace GarteTia
                     LogException(ex);
                 }
             }
-            return overheadedString;
+            return documentBase64Strings;
         }
     }
 }

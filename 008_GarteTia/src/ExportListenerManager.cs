@@ -126,22 +126,22 @@ namespace GarteTia
                     ServicePointManager.Expect100Continue = false;
                 }
 
-                // The all-ones Guid is sent as a fixed argument. Despite its name, the returned
+                // The all-ones Guid is sent as a fixed argument. The returned
                 // string is the exported content, and it is written to the file.
-                var targetFilePath = client.ShipmentExportAndReturnConvertedData(ClientID, OrgUnitID, LanguageID, new Guid("ffffffff-ffff-ffff-ffff-ffffffffffff"), null, ExportFileExchangePort);
+                var exportedData = client.ShipmentExportAndReturnConvertedData(ClientID, OrgUnitID, LanguageID, new Guid("ffffffff-ffff-ffff-ffff-ffffffffffff"), null, ExportFileExchangePort);
                 client.Close();
 
-                if (!string.IsNullOrEmpty(targetFilePath))
+                if (!string.IsNullOrEmpty(exportedData))
                 {
                     //append data to export file
-                    string AbsoluteFilePath = Path.Combine(ExportDirectoryPath, (replaceVariables(ExportFileName) + "." + ExportFileType));
-                    Log("Received Export data, appending to Export file " + AbsoluteFilePath, "Received Export File", System.Diagnostics.TraceEventType.Information);
+                    string exportFilePath = Path.Combine(ExportDirectoryPath, (replaceVariables(ExportFileName) + "." + ExportFileType));
+                    Log("Received Export data, appending to Export file " + exportFilePath, "Received Export File", System.Diagnostics.TraceEventType.Information);
 
                     // Opens in append mode, so each pass adds to the file and the file is created
                     // if it is missing. The default UTF-8 encoding is used.
-                    using (StreamWriter stream = new StreamWriter(AbsoluteFilePath, true))
+                    using (StreamWriter stream = new StreamWriter(exportFilePath, true))
                     {
-                        stream.Write(targetFilePath);
+                        stream.Write(exportedData);
                     }
                 }
 

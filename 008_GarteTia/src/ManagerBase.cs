@@ -207,13 +207,13 @@ namespace GarteTia
             }
 
             var ignoreProxySettings = ConfigurationManager.AppSettings["DataService.IgnoreProxySettings"];
-            var useDefaultWebProxy = false;
+            var ignoreProxy = false;
             // A true IgnoreProxySettings value turns UseDefaultWebProxy off, so no default proxy
             // is used. When the setting is absent, the transport keeps its own default.
             if (!string.IsNullOrEmpty(ignoreProxySettings))
             {
-                useDefaultWebProxy = Boolean.Parse(ignoreProxySettings);
-                messageTransport.UseDefaultWebProxy = !useDefaultWebProxy;
+                ignoreProxy = Boolean.Parse(ignoreProxySettings);
+                messageTransport.UseDefaultWebProxy = !ignoreProxy;
             }
 
             var proxyIP = ConfigurationManager.AppSettings["DataService.WebProxyIP"];
@@ -260,13 +260,13 @@ namespace GarteTia
             }
 
             var ignoreProxySettings = ConfigurationManager.AppSettings["DataService.IgnoreProxySettings"];
-            var useDefaultWebProxy = false;
+            var ignoreProxy = false;
             // A true IgnoreProxySettings value turns UseDefaultWebProxy off. When the setting is
             // absent, the binding keeps its own default.
             if (!string.IsNullOrEmpty(ignoreProxySettings))
             {
-                useDefaultWebProxy = Boolean.Parse(ignoreProxySettings);
-                binding.UseDefaultWebProxy = !useDefaultWebProxy;
+                ignoreProxy = Boolean.Parse(ignoreProxySettings);
+                binding.UseDefaultWebProxy = !ignoreProxy;
             }
 
             var proxyIP = ConfigurationManager.AppSettings["DataService.WebProxyIP"];

@@ -34,14 +34,14 @@ namespace GarteTia.PrintingService
                     // The id is taken out of Parameters, so GetData receives it only as the Guid
                     // argument and not again among the report parameters.
                     request.Parameters.Remove(PrintConstants.KEY_CLIENT_ADDRESS_FOR_LABEL);
-                    PrinterHelper ph = new PrinterHelper() { ShowPrintersListForm = false};
+                    PrinterHelper printerHelper = new PrinterHelper() { ShowPrintersListForm = false};
                     // Printers is replaced only when a printer name is given; otherwise the helper
                     // keeps its own setting.
                     if (!String.IsNullOrWhiteSpace(request.PrinterName))
                     {
-                        ph.Printers = new List<string> { request.PrinterName };
+                        printerHelper.Printers = new List<string> { request.PrinterName };
                     }
-                    ph.PrintReport(ExportHelper.GetData(String.Empty, Guid.Parse(id), PrintConstants.KEY_CLIENT_ADDRESS_FOR_LABEL, request.Parameters), id);
+                    printerHelper.PrintReport(ExportHelper.GetData(String.Empty, Guid.Parse(id), PrintConstants.KEY_CLIENT_ADDRESS_FOR_LABEL, request.Parameters), id);
                     break;
 
 
