@@ -248,7 +248,7 @@ namespace GarteTia
             var oTable = result.Tables[0];
             if (oTable == null)
             {
-                throw new Exception(string.Format("The worksheet does not exist, has an incorrect name, or does not have any data in the worksheet"));
+                throw new Exception("The worksheet does not exist, has an incorrect name, or does not have any data in the worksheet");
             }
 
             var rowList = from row in oTable.Rows.Cast<System.Data.DataRow>() select row;
@@ -745,7 +745,7 @@ namespace GarteTia
             else
             {
                 suffix = "(" + counter.ToString() + ")";
-                return CheckFileName(fileNameWithoutExtension, directory, counter = counter + 1, suffix);
+                return CheckFileName(fileNameWithoutExtension, directory, counter + 1, suffix);
             }
         }
 

@@ -360,7 +360,7 @@ namespace GarteTia.PrintingService {
 
         public ShippingService.Printer GetShippingAPIPrinter()
         {
-            GarteTia.ShippingService.Printer p = new GarteTia.ShippingService.Printer
+            return new GarteTia.ShippingService.Printer
             {
                 Name = this.Name,
                 LocalName = this.LocalName,
@@ -377,7 +377,6 @@ namespace GarteTia.PrintingService {
                 PaperSource = this.PaperSource,
                 Active = true,
             };
-            return p;
         }
     }
 }
