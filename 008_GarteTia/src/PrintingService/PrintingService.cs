@@ -10,7 +10,7 @@ namespace GarteTia.PrintingService
     /// MaxItemsInObjectGraph is int.MaxValue, so the serializer puts no item limit on request or
     /// response graphs.
     /// </summary>
-    [ServiceBehavior(MaxItemsInObjectGraph = 2147483647)]
+    [ServiceBehavior(MaxItemsInObjectGraph = int.MaxValue)]
     public partial class PrintingService : IPrintingService
     {
         public PrintResponse Print(PrintRequest request)
