@@ -88,29 +88,29 @@ namespace DorvaVik.OBUHandling
         /// </summary>
         private string GetBinaryPersonalizedData()
         {
-            var hexconcat = "";
+            var bits = "";
             var vehicleLicensePlateNumberLength = 0;
-            foreach (var OBUAttribute in AttributeList)
+            foreach (var attribute in AttributeList)
             {
                 try
                 {
                     string day = "";
                     string month = "";
                     string year = "";
-                    string value = OBUAttribute.value;
-                    var attributeLength = OBUAttribute.length;
+                    string value = attribute.value;
+                    var attributeLength = attribute.length;
                     var hex = false;
                     var hextobinary = false;
-                    if (OBUAttribute.name == "Vehicle Axles - Vehicle Axle Numbers (Tractor Axles)")
+                    if (attribute.name == "Vehicle Axles - Vehicle Axle Numbers (Tractor Axles)")
                     {
                         // This field is always written as 8 bits, whatever length the XML gives.
                         attributeLength = 8;
                     }
-                    if (OBUAttribute.name == "Payment Means - PAN" || OBUAttribute.name == "Vehicle License Plate Number - Number")
+                    if (attribute.name == "Payment Means - PAN" || attribute.name == "Vehicle License Plate Number - Number")
                     {
                         hex = true;
                     }
-                    if (OBUAttribute.name == "Vehicle License Plate Number - Number" && vehicleLicensePlateNumberLength > 0)
+                    if (attribute.name == "Vehicle License Plate Number - Number" && vehicleLicensePlateNumberLength > 0)
                     {
                         // The plate number takes its width from the length determinant read
                         // earlier in this loop. For example, a determinant of 10 gives 7 bytes,
@@ -118,12 +118,12 @@ namespace DorvaVik.OBUHandling
                         // XML length is used.
                         attributeLength = vehicleLicensePlateNumberLength * 8;
                     }
-                    if (OBUAttribute.name == "Payment Means - PAN")
+                    if (attribute.name == "Payment Means - PAN")
                     {
                         hextobinary = true;
                     }
 
-                    if (OBUAttribute.name == "Vehicle License Plate Number - Alphabet Indicator")
+                    if (attribute.name == "Vehicle License Plate Number - Alphabet Indicator")
                     {
                         if (empty)
                         {
@@ -136,7 +136,7 @@ namespace DorvaVik.OBUHandling
                         }
                     }
 
-                    if (OBUAttribute.name == "Vehicle License Plate Number - Length determinant")
+                    if (attribute.name == "Vehicle License Plate Number - Length determinant")
                     {
                         var intvalue = Convert.ToInt32(value);
                         // The stored determinant is 3 more than the plate length, so 10 becomes 7
@@ -147,8 +147,8 @@ namespace DorvaVik.OBUHandling
                     }
 
 
-                    if (OBUAttribute.name == "Payment Means - Expiry Date" ||
-                        OBUAttribute.name == "Contract Validity - Contract Expiry Date")
+                    if (attribute.name == "Payment Means - Expiry Date" ||
+                        attribute.name == "Contract Validity - Contract Expiry Date")
                     {
                         // Value is DDMMYYYY; an empty value encodes day 0, month 0 and year 1990,
                         // which is all zero bits.
@@ -165,58 +165,58 @@ namespace DorvaVik.OBUHandling
                             year = "1990";
                         }
 
-                        int pyear = Convert.ToInt32(year);
-                        int pmonth = Convert.ToInt32(month);
-                        int pday = Convert.ToInt32(day);
+                        int yearNumber = Convert.ToInt32(year);
+                        int monthNumber = Convert.ToInt32(month);
+                        int dayNumber = Convert.ToInt32(day);
 
                         // Year is stored as an offset from 1990 in 7 bits, then month in 4 and day
                         // in 5. For example, 15032024 gives 34, 3 and 15 in 16 bits.
-                        hexconcat += HexEncoder.HexEncode(pyear - 1990, 7, hex);
-                        hexconcat += HexEncoder.HexEncode(pmonth, 4, hex);
-                        hexconcat += HexEncoder.HexEncode(pday, 5, hex);
+                        bits += HexEncoder.HexEncode(yearNumber - 1990, 7, hex);
+                        bits += HexEncoder.HexEncode(monthNumber, 4, hex);
+                        bits += HexEncoder.HexEncode(dayNumber, 5, hex);
                     }
-                    else if (OBUAttribute.name == "Vehicle License Plate Number - Nationality" ||
-                             OBUAttribute.name == "EFC Context Mark - Country Code")
+                    else if (attribute.name == "Vehicle License Plate Number - Nationality" ||
+                             attribute.name == "EFC Context Mark - Country Code")
                     {
-                        hexconcat += BaudotCodeConverter.hexConvert(value).PadLeft(attributeLength, '0');
+                        bits += BaudotCodeConverter.hexConvert(value).PadLeft(attributeLength, '0');
                     }
-                    else if (OBUAttribute.name == "Vehicle License Plate Number - Number")
+                    else if (attribute.name == "Vehicle License Plate Number - Number")
                     {
                         if (empty)
                         {
                             value = "";
                         }
-                        hexconcat += HexEncoder.HexEncode(value, attributeLength, hex, enc);
+                        bits += HexEncoder.HexEncode(value, attributeLength, hex, enc);
                     }
-                    else if (OBUAttribute.name == "FIDU Cod Ste")
+                    else if (attribute.name == "FIDU Cod Ste")
                     {
                         // Value is three digits written in 10 bits, then two digits in 7; it needs
                         // at least 5 characters.
                         long pcod = Convert.ToInt64(value.Substring(0, 3));
                         long pste = Convert.ToInt64(value.Substring(3, 2));
-                        hexconcat += HexEncoder.HexEncode(pcod, 10, false);
-                        hexconcat += HexEncoder.HexEncode(pste, 7, false);
+                        bits += HexEncoder.HexEncode(pcod, 10, false);
+                        bits += HexEncoder.HexEncode(pste, 7, false);
                     }
-                    else if (OBUAttribute.name == "FIDU Tag Number")
+                    else if (attribute.name == "FIDU Tag Number")
                     {
-                        hexconcat += HexEncoder.HexEncode(Convert.ToInt64(value), attributeLength, hex);
+                        bits += HexEncoder.HexEncode(Convert.ToInt64(value), attributeLength, hex);
                         // Adds 6 zero bits after the tag number.
-                        hexconcat += "000000";
+                        bits += "000000";
                     }
-                    else if (OBUAttribute.name == "Deactivated Elements")
+                    else if (attribute.name == "Deactivated Elements")
                     {
                         if (value != null)
                         {
-                            var DeactivatedElementIDs = ParseDeactivatedElementIDs(value);
+                            var deactivatedElementIDs = ParseDeactivatedElementIDs(value);
                             // Writes a two-hex-digit count, then each ID as two hex digits. These
                             // are hex characters, not bits, appended to the bit string.
-                            hexconcat += DeactivatedElementIDs.Count.ToString("X2");
-                            hexconcat += String.Join("",DeactivatedElementIDs.Select((deid) => deid.ToString("X2")).ToArray());
+                            bits += deactivatedElementIDs.Count.ToString("X2");
+                            bits += String.Join("",deactivatedElementIDs.Select((deid) => deid.ToString("X2")).ToArray());
                         }
 
                         // Pads the whole accumulated string, not just this field, to at least 20
                         // characters.
-                        hexconcat = hexconcat.PadRight(20, '0');
+                        bits = bits.PadRight(20, '0');
                     }
                     else
                     {
@@ -224,32 +224,32 @@ namespace DorvaVik.OBUHandling
                         {
                             if (hextobinary)
                             {
-                                hexconcat += HexEncoder.HexToBinary(value, attributeLength, hex);
+                                bits += HexEncoder.HexToBinary(value, attributeLength, hex);
                             }
                             else
                             {
                                 // Numeric values are encoded as numbers. Anything Convert.ToInt64
                                 // rejects falls back to string encoding below.
-                                long plicenseplatenumber = Convert.ToInt64(value);
-                                hexconcat += HexEncoder.HexEncode(plicenseplatenumber, attributeLength, hex);
+                                long number = Convert.ToInt64(value);
+                                bits += HexEncoder.HexEncode(number, attributeLength, hex);
                             }
                         }
                         catch (Exception e)
                         {
-                            hexconcat += HexEncoder.HexEncode(value, attributeLength, hex);
+                            bits += HexEncoder.HexEncode(value, attributeLength, hex);
                         }
                     }
                 }
                 catch (Exception e)
                 {
-                    throw new Exception("fehler bei " + OBUAttribute.name);
+                    throw new Exception("fehler bei " + attribute.name);
                 }
             }
 
             if (empty)
-                hexconcat = hexconcat.Replace('1', '0');
+                bits = bits.Replace('1', '0');
 
-            return hexconcat;
+            return bits;
         }
 
         /// <summary>

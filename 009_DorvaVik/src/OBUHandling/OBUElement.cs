@@ -73,16 +73,16 @@ namespace DorvaVik.OBUHandling
         /// </summary>
         public string WriteAttributeLines()
         {
-            string str = "";
+            string lines = "";
             foreach (OBUAttributeGroup group in this.GroupList)
             {
-                string str2 = str;
-                str = str2 + "Element: " + this.ElementID.ToString()
+                string str2 = lines;
+                lines = str2 + "Element: " + this.ElementID.ToString()
                     + "; Attribute: " + group.attributeID.ToString()
                     + ";" + group.GETDATA()
                     + Environment.NewLine;
             }
-            return str;
+            return lines;
         }
 
         /// <summary>

@@ -132,18 +132,18 @@ namespace DorvaVik.OBUHandling
                 {
                     empty = efcContextMark.empty;
                 }
-                var eftextline = "EID" + element.ElementID.ToString() + ": 0x0" + (empty ? "0;" : "1;");
+                var headerLine = "EID" + element.ElementID.ToString() + ": 0x0" + (empty ? "0;" : "1;");
                 if (!empty)
                 {
-                    eftextline += element.GETEFCContextMark();
+                    headerLine += element.GETEFCContextMark();
                 }
-                sw.WriteLine(eftextline);
+                sw.WriteLine(headerLine);
             }
             // All EID header lines come first, then every element's attribute lines, in two
             // separate passes.
-            foreach (OBUElement element2 in this.ElementList)
+            foreach (OBUElement element in this.ElementList)
             {
-                sw.Write(element2.WriteAttributeLines());
+                sw.Write(element.WriteAttributeLines());
             }
         }
     }

@@ -109,8 +109,8 @@ namespace DorvaVik.Personalization
 
         protected override void BuildWriteFile(StreamWriter sw, OBUProject obuProject)
         {
-            var builder = ObuPersoDataBuilder.GNSS22AObuPersoDataBuilder.BuildOutputFileData(obuProject);
-            builder.Save(sw);
+            var outputFileData = ObuPersoDataBuilder.GNSS22AObuPersoDataBuilder.BuildOutputFileData(obuProject);
+            outputFileData.Save(sw);
         }
     }
 }

@@ -154,13 +154,13 @@ namespace DorvaVik.Personalization
         public ObuResult Read(ReadParameter readParameters)
         {
             SetReadInputParameters(readParameters);
-            var outExe = RequireExeFilePath(readParameters.PersonalizationExeName);
+            var readExe = RequireExeFilePath(readParameters.PersonalizationExeName);
 
-            var execResult = StartProcess(WorkingDirectory, outExe, BuildProcessParameters(readParameters.PersonalizationParameters));
+            var execResult = StartProcess(WorkingDirectory, readExe, BuildProcessParameters(readParameters.PersonalizationParameters));
             if (execResult.ExitCode != 0)
             {
                 var processInfoDirectoryPath = GetInfoDirectoryPath(readParameters.InfoRelativePath);
-                throw new Exception(FormatErrorMessage(PersonalizationMode.READ, outExe, execResult, processInfoDirectoryPath));
+                throw new Exception(FormatErrorMessage(PersonalizationMode.READ, readExe, execResult, processInfoDirectoryPath));
             }
 
             var readInputFilePath = ValidateFilePath(InputDirectory, InputFileName);
@@ -250,14 +250,14 @@ namespace DorvaVik.Personalization
         private OrderPosElementPersonalization[] GeneratePersonalizedElementsArray(OBUProject project)
         {
             var list = new List<OrderPosElementPersonalization>();
-            foreach (var line in project.ElementList)
+            foreach (var element in project.ElementList)
             {
-                foreach (var group in line.GroupList)
+                foreach (var group in element.GroupList)
                 {
                     var item = new OrderPosElementPersonalization
                     {
-                        ElementID = line.ElementID,
-                        DomainID = line.DomainID,
+                        ElementID = element.ElementID,
+                        DomainID = element.DomainID,
                         OBUAttributeGroupID = group.obuAttributeGroupID,
                         Data = group.GetPersonalizedDataInHex(project.OBUType)
                     };
@@ -359,13 +359,13 @@ namespace DorvaVik.Personalization
                 throw new Exception(".exe/.bat Name not defined");
             }
 
-            var outExe = ValidateFilePath(WorkingDirectory, exeFileName);
-            if (outExe == null)
+            var exePath = ValidateFilePath(WorkingDirectory, exeFileName);
+            if (exePath == null)
             {
                 throw new Exception(exeFileName + " does not exist in " + WorkingDirectory);
             }
 
-            return outExe;
+            return exePath;
         }
 
         private string GetInfoDirectoryPath(string infoRelativePath)
