@@ -109,11 +109,11 @@ namespace DorvaVik.ObuParser
         /// </summary>
         public void ManipulatePersonalizedTisPlVehicleLicensePlateNumberAttributeData(IEnumerable<OrderPosElementPersonalization> personalizedData)
         {
-            var tisPlEement = Project.ElementList.FirstOrDefault(e => e.name == "TIS-PL");
-            if (tisPlEement != null)
+            var tisPlElement = Project.ElementList.FirstOrDefault(e => e.name == "TIS-PL");
+            if (tisPlElement != null)
             {
-                var attributeGroup = tisPlEement.GroupList.FirstOrDefault(g => g.obuAttributeGroupID == 8);
-                var personalizedDataForVehicleLicensePlateNumber = personalizedData.FirstOrDefault(pd => pd.ElementID == tisPlEement.ElementID && pd.OBUAttributeGroupID == 8);
+                var attributeGroup = tisPlElement.GroupList.FirstOrDefault(g => g.obuAttributeGroupID == 8);
+                var personalizedDataForVehicleLicensePlateNumber = personalizedData.FirstOrDefault(pd => pd.ElementID == tisPlElement.ElementID && pd.OBUAttributeGroupID == 8);
                 if ((attributeGroup != null) && personalizedDataForVehicleLicensePlateNumber != null)
                 {
                     // The value can become null if the file holds no matching Attribute node.

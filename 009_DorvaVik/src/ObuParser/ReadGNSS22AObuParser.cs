@@ -28,10 +28,10 @@ namespace DorvaVik.ObuParser
 
         public string GetEquipmentOBUID()
         {
-            XmlNode xnWert = InputXmlDocument.SelectSingleNode("//DeviceIdentityDetail/EquipmentOBUID");
-            if (xnWert != null)
+            XmlNode obuIdNode = InputXmlDocument.SelectSingleNode("//DeviceIdentityDetail/EquipmentOBUID");
+            if (obuIdNode != null)
             {
-                return xnWert.InnerText;
+                return obuIdNode.InnerText;
             }
             // Unlike the other fields, a missing OBU ID is an error rather than being skipped.
             throw new Exception("No EquipmentOBUID found in GNSS22A-InputFile");
@@ -82,21 +82,21 @@ namespace DorvaVik.ObuParser
                     jsonDic.Add(new KeyValuePair<string, JsonValue>("IMSI", JsonValue.ToJsonValue(imsiNode.InnerText)));
                 }
 
-                XmlNode artikelNumberNode = deviceIDNode.SelectSingleNode("./ObuArticleNumber");
-                if (artikelNumberNode != null)
+                XmlNode articleNumberNode = deviceIDNode.SelectSingleNode("./ObuArticleNumber");
+                if (articleNumberNode != null)
                 {
                     jsonDic.Add(new KeyValuePair<string, JsonValue>("ArticleNumber",
-                        JsonValue.ToJsonValue(artikelNumberNode.InnerText)));
+                        JsonValue.ToJsonValue(articleNumberNode.InnerText)));
                 }
 
                 XmlNode equipmentClassNode = deviceIDNode.SelectSingleNode("./EquipmentClass");
                 if (equipmentClassNode != null)
                 {
-                    string _equipmentClass = equipmentClassNode.InnerText;
-                    if (!string.IsNullOrEmpty(_equipmentClass))
+                    string equipmentClassHex = equipmentClassNode.InnerText;
+                    if (!string.IsNullOrEmpty(equipmentClassHex))
                     {
                         // EquipmentClass is stored as hex and reported as a decimal string.
-                        int equipmentClass = HexEncoder.HexToDec(_equipmentClass);
+                        int equipmentClass = HexEncoder.HexToDec(equipmentClassHex);
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("EquipmentClass",
                             JsonValue.ToJsonValue(equipmentClass.ToString())));
                     }
@@ -105,13 +105,13 @@ namespace DorvaVik.ObuParser
                 XmlNode groupIDNode = deviceIDNode.SelectSingleNode("./GroupID");
                 if (groupIDNode != null)
                 {
-                    string _groupID = groupIDNode.InnerText;
-                    if (!string.IsNullOrEmpty(_groupID))
+                    string groupIdText = groupIDNode.InnerText;
+                    if (!string.IsNullOrEmpty(groupIdText))
                     {
                         // GroupID is parsed as decimal here, while the other parser reads it as
                         // hex.
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("GroupID",
-                            JsonValue.ToJsonValue(Convert.ToInt32(_groupID))));
+                            JsonValue.ToJsonValue(Convert.ToInt32(groupIdText))));
                     }
                 }
 

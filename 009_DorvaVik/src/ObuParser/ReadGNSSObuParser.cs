@@ -28,11 +28,11 @@ namespace DorvaVik.ObuParser
 
         public string GetMSN()
         {
-            XmlNode xnWert = InputXmlDocument.SelectSingleNode(
+            XmlNode eidNode = InputXmlDocument.SelectSingleNode(
                 "//OBUReadData/Attributes/MemDomainID[@id='1']/Eid[@id='0']");
-            if (xnWert != null)
+            if (eidNode != null)
             {
-                XmlNode manufacSerNumberNode = xnWert.SelectSingleNode("./Attribute[@id='2']");
+                XmlNode manufacSerNumberNode = eidNode.SelectSingleNode("./Attribute[@id='2']");
                 if (manufacSerNumberNode != null)
                 {
                     return manufacSerNumberNode.InnerText;
