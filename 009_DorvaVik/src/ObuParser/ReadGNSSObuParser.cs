@@ -90,11 +90,11 @@ namespace DorvaVik.ObuParser
                 XmlNode groupIdNode = memNode0.SelectSingleNode("./Attribute[@id='17']");
                 if (groupIdNode != null)
                 {
-                    String tmpGroupId= groupIdNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpGroupId) && tmpGroupId.Length >= 4)
+                    String groupId= groupIdNode.InnerText;
+                    if (!string.IsNullOrEmpty(groupId) && groupId.Length >= 4)
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("GroupID",
-                            JsonValue.ToJsonValue(Convert.ToInt32(tmpGroupId.Substring(tmpGroupId.Length - 4), 16))));
+                            JsonValue.ToJsonValue(Convert.ToInt32(groupId.Substring(groupId.Length - 4), 16))));
                     }
                 }
             }
@@ -105,59 +105,59 @@ namespace DorvaVik.ObuParser
                 XmlNode equClassNode = memNode1.SelectSingleNode("./Attribute[@id='3']");
                 if (equClassNode != null)
                 {
-                    String tmpEqClassNode = equClassNode.InnerText;
+                    String equipmentClassText = equClassNode.InnerText;
                     // Needs more than 4 characters; the first 4 are skipped and the rest is read
                     // as hex and reported as a decimal string.
-                    if (!string.IsNullOrEmpty(tmpEqClassNode) && tmpEqClassNode.Length > 4)
+                    if (!string.IsNullOrEmpty(equipmentClassText) && equipmentClassText.Length > 4)
                     {
-                        int tmpDec = HexEncoder.HexToDec(tmpEqClassNode.Substring(4));
+                        int equipmentClass = HexEncoder.HexToDec(equipmentClassText.Substring(4));
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("EquipmentClass",
-                            JsonValue.ToJsonValue(tmpDec.ToString())));
+                            JsonValue.ToJsonValue(equipmentClass.ToString())));
                     }
                 }
 
                 XmlNode obuPartNode = memNode1.SelectSingleNode("./Attribute[@id='6']");
                 if (obuPartNode != null)
                 {
-                    String tmpObuPartNode = obuPartNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpObuPartNode) && tmpObuPartNode.Length >= 4)
+                    String obuPartNumber = obuPartNode.InnerText;
+                    if (!string.IsNullOrEmpty(obuPartNumber) && obuPartNumber.Length >= 4)
                     {
                         // The length check is >= 4, so exactly 4 characters gives an empty string.
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("OBUPartNumber",
-                            JsonValue.ToJsonValue(tmpObuPartNode.Substring(4))));
+                            JsonValue.ToJsonValue(obuPartNumber.Substring(4))));
                     }
                 }
 
                 XmlNode actTimerNode = memNode1.SelectSingleNode("./Attribute[@id='7']");
                 if (actTimerNode != null)
                 {
-                    String tmpActTimerNode = actTimerNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpActTimerNode) && tmpActTimerNode.Length >= 4)
+                    String activityTimer = actTimerNode.InnerText;
+                    if (!string.IsNullOrEmpty(activityTimer) && activityTimer.Length >= 4)
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("ActivityTimer",
-                            JsonValue.ToJsonValue(tmpActTimerNode.Substring(4))));
+                            JsonValue.ToJsonValue(activityTimer.Substring(4))));
                     }
                 }
 
                 XmlNode batteryInsNode = memNode1.SelectSingleNode("./Attribute[@id='16']");
                 if (batteryInsNode != null)
                 {
-                    String tmpBatteryInsNode = batteryInsNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpBatteryInsNode) && tmpBatteryInsNode.Length >= 4)
+                    String batteryInsertionDate = batteryInsNode.InnerText;
+                    if (!string.IsNullOrEmpty(batteryInsertionDate) && batteryInsertionDate.Length >= 4)
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("BatteryInsertionDate",
-                            JsonValue.ToJsonValue(tmpBatteryInsNode.Substring(4))));
+                            JsonValue.ToJsonValue(batteryInsertionDate.Substring(4))));
                     }
                 }
 
                 XmlNode batteryLowCounterNode = memNode1.SelectSingleNode("./Attribute[@id='23']");
                 if (batteryLowCounterNode != null)
                 {
-                    String tmpbatteryLowCounterNode = batteryLowCounterNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpbatteryLowCounterNode) && tmpbatteryLowCounterNode.Length >= 4)
+                    String batteryLowCounter = batteryLowCounterNode.InnerText;
+                    if (!string.IsNullOrEmpty(batteryLowCounter) && batteryLowCounter.Length >= 4)
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("BatteryLowCounter",
-                            JsonValue.ToJsonValue(tmpbatteryLowCounterNode.Substring(4))));
+                            JsonValue.ToJsonValue(batteryLowCounter.Substring(4))));
                     }
                 }
             }
@@ -168,18 +168,18 @@ namespace DorvaVik.ObuParser
                 XmlNode serialNumberNode = configNode.SelectSingleNode("./SerialNumber");
                 if (serialNumberNode != null)
                 {
-                    String tmpSerialNumber = serialNumberNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpSerialNumber))
+                    String serialNumber = serialNumberNode.InnerText;
+                    if (!string.IsNullOrEmpty(serialNumber))
                     {
-                        jsonDic.Add(new KeyValuePair<string, JsonValue>("SerialNumber", JsonValue.ToJsonValue(tmpSerialNumber)));
-                        if (tmpSerialNumber.Length >= 16)
+                        jsonDic.Add(new KeyValuePair<string, JsonValue>("SerialNumber", JsonValue.ToJsonValue(serialNumber)));
+                        if (serialNumber.Length >= 16)
                         {
                             // Characters 12–13 are the two-digit year, read as 20xx; characters
                             // 14–15 are the calendar week.
-                            var yearUsingLast2 = tmpSerialNumber.Substring(12, 2);
+                            var yearUsingLast2 = serialNumber.Substring(12, 2);
                             var productionYear = !string.IsNullOrEmpty(yearUsingLast2) ? "20"+ yearUsingLast2 : yearUsingLast2;
                             jsonDic.Add(new KeyValuePair<string, JsonValue>("ProductionYear", JsonValue.ToJsonValue(productionYear)));
-                            jsonDic.Add(new KeyValuePair<string, JsonValue>("ProductionWeek", JsonValue.ToJsonValue(tmpSerialNumber.Substring(14, 2)))); // Kalenderwoche
+                            jsonDic.Add(new KeyValuePair<string, JsonValue>("ProductionWeek", JsonValue.ToJsonValue(serialNumber.Substring(14, 2)))); // Kalenderwoche
                         }
                     }
                 }
@@ -187,54 +187,54 @@ namespace DorvaVik.ObuParser
                 XmlNode articleNumberNode = configNode.SelectSingleNode("./ArticleNumber");
                 if (articleNumberNode != null)
                 {
-                    string tmpArticleNumber = articleNumberNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpArticleNumber))
+                    string articleNumber = articleNumberNode.InnerText;
+                    if (!string.IsNullOrEmpty(articleNumber))
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("ArticleNumber",
-                            JsonValue.ToJsonValue(tmpArticleNumber)));
+                            JsonValue.ToJsonValue(articleNumber)));
                     }
                 }
 
                 XmlNode iccidNode = configNode.SelectSingleNode("./Sim1_ICCIDNumber");
                 if (iccidNode != null)
                 {
-                    string tmpICCIDNumber = iccidNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpICCIDNumber))
+                    string iccidNumber = iccidNode.InnerText;
+                    if (!string.IsNullOrEmpty(iccidNumber))
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("ICCIDNumber",
-                            JsonValue.ToJsonValue(tmpICCIDNumber)));
+                            JsonValue.ToJsonValue(iccidNumber)));
                     }
                 }
 
                 XmlNode firmwareNode = configNode.SelectSingleNode("./OBUFirmwareVersion");
                 if (firmwareNode != null)
                 {
-                    string tmpFirmware = firmwareNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpFirmware))
+                    string firmware = firmwareNode.InnerText;
+                    if (!string.IsNullOrEmpty(firmware))
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("Firmware",
-                            JsonValue.ToJsonValue(tmpFirmware)));
+                            JsonValue.ToJsonValue(firmware)));
                     }
                 }
 
                 XmlNode bootloaderNode = configNode.SelectSingleNode("./BootloaderVersion");
                 if (bootloaderNode != null)
                 {
-                    string tmpBootloader = bootloaderNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpBootloader))
+                    string bootloader = bootloaderNode.InnerText;
+                    if (!string.IsNullOrEmpty(bootloader))
                     {
                         jsonDic.Add(new KeyValuePair<string, JsonValue>("Bootloader",
-                            JsonValue.ToJsonValue(tmpBootloader)));
+                            JsonValue.ToJsonValue(bootloader)));
                     }
                 }
 
                 XmlNode gpsModuleNode = configNode.SelectSingleNode("./GpsModuleVersion");
                 if (gpsModuleNode != null)
                 {
-                    string tmpGps = gpsModuleNode.InnerText;
-                    if (!string.IsNullOrEmpty(tmpGps))
+                    string gpsModuleVersion = gpsModuleNode.InnerText;
+                    if (!string.IsNullOrEmpty(gpsModuleVersion))
                     {
-                        jsonDic.Add(new KeyValuePair<string, JsonValue>("GPSFW", JsonValue.ToJsonValue(tmpGps)));
+                        jsonDic.Add(new KeyValuePair<string, JsonValue>("GPSFW", JsonValue.ToJsonValue(gpsModuleVersion)));
                     }
                 }
 
@@ -322,8 +322,8 @@ namespace DorvaVik.ObuParser
                 XmlNode imeiNode = configNode.SelectSingleNode("./GsmModule_IMEINumber");
                 if (imeiNode != null)
                 {
-                    string tmpIMEINumber = imeiNode.InnerText;
-                    jsonDic.Add(new KeyValuePair<string, JsonValue>("IMEI", JsonValue.ToJsonValue(tmpIMEINumber)));
+                    string imeiNumber = imeiNode.InnerText;
+                    jsonDic.Add(new KeyValuePair<string, JsonValue>("IMEI", JsonValue.ToJsonValue(imeiNumber)));
                 }
             }
 
