@@ -76,8 +76,7 @@ namespace DorvaVik.OBUHandling
             string lines = "";
             foreach (OBUAttributeGroup group in this.GroupList)
             {
-                string str2 = lines;
-                lines = str2 + "Element: " + this.ElementID.ToString()
+                lines = lines + "Element: " + this.ElementID.ToString()
                     + "; Attribute: " + group.attributeID.ToString()
                     + ";" + group.GETDATA()
                     + Environment.NewLine;

@@ -174,8 +174,7 @@ namespace DorvaVik.ObuPersoDataBuilder
                 }
             }
 
-            XElement node = this.BuildParameterNode(tollChargerParameter.ParameterID, attributes);
-            return node;
+            return this.BuildParameterNode(tollChargerParameter.ParameterID, attributes);
         }
 
         /// <summary>

@@ -49,9 +49,7 @@ namespace DorvaVik.Personalization
                         // line rather than the whole log.
                         var infoChildNode = doc.SelectSingleNode("//LogModel/Info/string[last()]");
                         // Info instead of Error because of GPDA Client Bug (even on errors everything is in the Info-Array)
-                        String errorText = infoChildNode != null ? infoChildNode.InnerText : null;
-
-                        return errorText;
+                        return infoChildNode != null ? infoChildNode.InnerText : null;
 
                     }
                     catch (Exception ex)

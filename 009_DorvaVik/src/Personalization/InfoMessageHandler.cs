@@ -309,8 +309,7 @@ namespace DorvaVik.Personalization
             var personalizationDocument = LoadPersonalizationXml();
             var element = personalizationDocument.GetElementsByTagName("Project").Item(0);
 
-            var project = new OBUProject(element);
-            return project;
+            return new OBUProject(element);
         }
 
         #endregion
