@@ -112,8 +112,8 @@ namespace DorvaVik.ObuParser
             var tisPlElement = Project.ElementList.FirstOrDefault(e => e.name == "TIS-PL");
             if (tisPlElement != null)
             {
-                var attributeGroup = tisPlElement.GroupList.FirstOrDefault(g => g.obuAttributeGroupID == 8);
-                var personalizedDataForVehicleLicensePlateNumber = personalizedData.FirstOrDefault(pd => pd.ElementID == tisPlElement.ElementID && pd.OBUAttributeGroupID == 8);
+                var attributeGroup = tisPlElement.GroupList.FirstOrDefault(g => g.obuAttributeGroupID == OBUAttributeGroup.VehicleLicensePlateNumber);
+                var personalizedDataForVehicleLicensePlateNumber = personalizedData.FirstOrDefault(pd => pd.ElementID == tisPlElement.ElementID && pd.OBUAttributeGroupID == OBUAttributeGroup.VehicleLicensePlateNumber);
                 if ((attributeGroup != null) && personalizedDataForVehicleLicensePlateNumber != null)
                 {
                     // The value can become null if the file holds no matching Attribute node.

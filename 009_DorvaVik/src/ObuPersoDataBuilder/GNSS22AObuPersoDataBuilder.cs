@@ -42,13 +42,13 @@ namespace DorvaVik.ObuPersoDataBuilder
         /// </summary>
         private static readonly Dictionary<int, int> AttributeGroupParameterMapping = new Dictionary<int, int>
         {
-            { 8, 40120 },
-            { 2, 40121 },
-            { 4, 40122 },
-            { 3, 40123 },
-            { 5, 40124 },
-            { 6, 40125 },
-            { 14, 40127 },
+            { OBUAttributeGroup.VehicleLicensePlateNumber, 40120 },
+            { OBUAttributeGroup.VehicleClass, 40121 },
+            { OBUAttributeGroup.VehicleAxles, 40122 },
+            { OBUAttributeGroup.VehicleDimensions, 40123 },
+            { OBUAttributeGroup.VehicleWeightLimits, 40124 },
+            { OBUAttributeGroup.VehicleSpecificCharacteristics, 40125 },
+            { OBUAttributeGroup.VehicleTrailerCharacteristics, 40127 },
         };
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace DorvaVik.ObuPersoDataBuilder
             if (tollChargerParameter.ParameterID == "40016")
             {
                 OBUElement element2 = this.Project.ElementList.FirstOrDefault(e => e.ElementID == 2);
-                OBUAttributeGroup group15 = element2?.GroupList.FirstOrDefault(eg => eg.obuAttributeGroupID == 15);
+                OBUAttributeGroup group15 = element2?.GroupList.FirstOrDefault(eg => eg.obuAttributeGroupID == OBUAttributeGroup.LocalVehicleClass);
                 if (group15 != null)
                 {
                     attributes.Add(new ParameterAttribute { Name = "localVehicleClassId", Format = ParameterAttribute.Format_u16, Data = group15.GetAttributeData("LocalVehicleClassID") });
@@ -267,7 +267,7 @@ namespace DorvaVik.ObuPersoDataBuilder
 
             switch (attributeGroup.obuAttributeGroupID)
             {
-                case 8: // UNI Data (Vehicle Country ID & Vehicle License Plate Number)
+                case OBUAttributeGroup.VehicleLicensePlateNumber: // UNI Data (Vehicle Country ID & Vehicle License Plate Number)
                     // The first 4 hex characters are the 2-byte country ID; e.g. "0A1B..." gives
                     // 2587. Data shorter than 4 characters throws.
                     int a815_vehicleCountryId = HexEncoder.HexToDec(attributeGroup.GetPersonalizedDataInHex().Substring(0, 4)); // 2 Encoded-Bytes + Padding = 4
@@ -275,31 +275,31 @@ namespace DorvaVik.ObuPersoDataBuilder
                     attributes.Add(new ParameterAttribute { Name = "vehicleLicencePlateNumber", Format = ParameterAttribute.Format_utf8, Data = attributeGroup.GetAttributeData("Vehicle License Plate Number - Number") });
                     break;
 
-                case 2: // Element 2 - Attribute Group 2 = Vehicle Class
+                case OBUAttributeGroup.VehicleClass: // Element 2 - Attribute Group 2 = Vehicle Class
                     string vehicleClassData = attributeGroup.GetPersonalizedDataInHex();
                     // The whole hex string is parsed as one number, e.g. "0C" gives 12, even
                     // though the format is u8.
                     attributes.Add(new ParameterAttribute { Name = "vehicleClass", Format = ParameterAttribute.Format_u8, Data = Convert.ToInt32(vehicleClassData, 16).ToString() });
                     break;
 
-                case 4: // Element 2 - Attribute Group 4 = Vehicle Axles
+                case OBUAttributeGroup.VehicleAxles: // Element 2 - Attribute Group 4 = Vehicle Axles
                     attributes.Add(new ParameterAttribute { Name = "vehicleFirstAxleHeight", Format = ParameterAttribute.Format_u8, Data = attributeGroup.GetAttributeData("Vehicle Axles - First Axle Height") });
                     attributes.Add(new ParameterAttribute { Name = "vehicleAxlesNumber", Format = ParameterAttribute.Format_u8, Data = attributeGroup.GetAttributeData("Vehicle Axles - Vehicle Axle Numbers (Tractor Axles)") });
                     break;
 
-                case 3: // Element 2 - Attribute Group 3 = Vehicle Dimensions
+                case OBUAttributeGroup.VehicleDimensions: // Element 2 - Attribute Group 3 = Vehicle Dimensions
                     attributes.Add(new ParameterAttribute { Name = "vehicleLengthOverall", Format = ParameterAttribute.Format_u8, Data = attributeGroup.GetAttributeData("Vehicle Dimensions - Max Lenght") });
                     attributes.Add(new ParameterAttribute { Name = "vehicleHeightOverall", Format = ParameterAttribute.Format_u8, Data = attributeGroup.GetAttributeData("Vehicle Dimensions - Max Height") });
                     attributes.Add(new ParameterAttribute { Name = "vehicleWidthOverall", Format = ParameterAttribute.Format_u8, Data = attributeGroup.GetAttributeData("Vehicle Dimensions - Max Width") });
                     break;
 
-                case 5: // Element 2 - Attribute Group 5 = Vehicle Weight Limits
+                case OBUAttributeGroup.VehicleWeightLimits: // Element 2 - Attribute Group 5 = Vehicle Weight Limits
                     attributes.Add(new ParameterAttribute { Name = "vehicleMaxLadenWeight", Format = ParameterAttribute.Format_u16, Data = attributeGroup.GetAttributeData("Vehicle Weight Limits - Max Laden Weight") });
                     attributes.Add(new ParameterAttribute { Name = "vehicleTrainLadenWeight", Format = ParameterAttribute.Format_u16, Data = attributeGroup.GetAttributeData("Vehicle Weight Limits - Train Maximum Weight") });
                     attributes.Add(new ParameterAttribute { Name = "vehicleWeightUnladen", Format = ParameterAttribute.Format_u16, Data = attributeGroup.GetAttributeData("Vehicle Weight Limits - Weight Unladen") });
                     break;
 
-                case 6: // Element 2 - Attribute Group 6 = Vehicle Characteristics
+                case OBUAttributeGroup.VehicleSpecificCharacteristics: // Element 2 - Attribute Group 6 = Vehicle Characteristics
                     string a860_vehicleCharacteristicsData = attributeGroup.GetPersonalizedDataInHex();
                     // Hex characters 0-1, 2-3 and 6-7 are bytes 0, 1 and 3; byte 2 (characters
                     // 4-5) is not read and descriptiveCharacteristics is always written as 0. Data
@@ -313,7 +313,7 @@ namespace DorvaVik.ObuPersoDataBuilder
                     attributes.Add(new ParameterAttribute { Name = "futureCharacteristics", Format = ParameterAttribute.Format_u8, Data = a860_futureCharacteristics.ToString() });
                     break;
 
-                case 14: // Element 2 - Attribute Group 14 = Trailer Class
+                case OBUAttributeGroup.VehicleTrailerCharacteristics: // Element 2 - Attribute Group 14 = Trailer Class
                     string a814_trailerData = attributeGroup.GetPersonalizedDataInHex();
                     // Only the first byte is read; e.g. "05" gives trailerDetails 5.
                     int a814_trailerDetails = HexEncoder.HexToDec(a814_trailerData.Substring(0, 2)); // 1 Encoded-Bytes + Padding = 2
@@ -402,7 +402,7 @@ namespace DorvaVik.ObuPersoDataBuilder
                 if (attributeID == UNI_Data_Activated_AttributeID)
                 {
                     if (!isCEN_DSRC_System) continue; // do not output for other elements - Hint: this is not explicit encoded/defined - it seems to be more a 'curator trick'
-                    OBUAttributeGroup uniDataAttributeGroup = eidAttributeGroups.FirstOrDefault(ag => ag.obuAttributeGroupID == 11);
+                    OBUAttributeGroup uniDataAttributeGroup = eidAttributeGroups.FirstOrDefault(ag => ag.obuAttributeGroupID == OBUAttributeGroup.DeactivatedElements);
                     List<int> deactivatedElementIDs = uniDataAttributeGroup?.RetrieveDeactivatedElementIDs();
                     // Two-digit element ID plus state: "0802" when element 8 is listed as
                     // deactivated, otherwise "0803", including when group 11 is absent.
