@@ -49,13 +49,9 @@ namespace cyleto.WebPeripherals.Printing
                                     {
                                         byte[] buffer = encoding.GetBytes(printJob.Labels.Aggregate("", (current, s) => current + s));
                                         args.SetBuffer(buffer, 0, buffer.Length);
+                                        // A send that completes at once raises no Completed event.
                                         if (!socket.SendAsync(args))
-                                        {
-                                            socket.Shutdown(SocketShutdown.Send);
-                                            socket.Close();
-                                            socket.Dispose();
-                                            tcs.SetResult(true);
-                                        }
+                                            goto case SocketAsyncOperation.Send;
                                     }
                                     #endregion
                                 }
