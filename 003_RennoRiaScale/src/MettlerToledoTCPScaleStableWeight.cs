@@ -19,7 +19,7 @@ namespace RennoRiaScale
             try
             {
                 Decimal value = -1;
-                while (value <= 0)
+                while (value < 0)
                 {
                     byte[] readBuffer = new byte[1024];
 
@@ -65,6 +65,10 @@ namespace RennoRiaScale
                                     value = value * 0.45359m;
                                 }
                             }
+                        }
+                        else
+                        {
+                            value = -1;
                         }
                     }
                 }

@@ -20,7 +20,7 @@ namespace rennoRia.Scale
             try
             {
                 var weight = new decimal(-1);
-                while(weight <=0)//This is to handle ST vs US vs QT modes. Just keep probing until stable weight.
+                while(weight < 0)//This is to handle ST vs US vs QT modes. Just keep probing until stable weight; a stable zero (empty scale) ends it too.
                 { 
 
                     const int bufferSize = 1024;
@@ -75,6 +75,10 @@ namespace rennoRia.Scale
 
                             }
 
+                        }
+                        else
+                        {
+                            weight = -1;
                         }
                     }
                 }

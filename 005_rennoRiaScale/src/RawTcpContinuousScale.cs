@@ -3,6 +3,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Timers;
 
 namespace rennoRia.Scale
@@ -28,7 +29,13 @@ namespace rennoRia.Scale
             var isRegexSearch = (!string.IsNullOrEmpty(RegexPattern));
             var answer = string.Empty;
             var receivedBytes = new byte[1024];
-            
+
+            if (RequestMessage != null)
+            {
+                stream.Write(RequestMessage, 0, RequestMessage.Length);
+                if (ReadDelay > 0)
+                    Thread.Sleep(ReadDelay);
+            }
 
             if (isRegexSearch)
             {

@@ -20,12 +20,15 @@ namespace rennoRia.Scale.Tests
             }
         }
 
-        [Fact]
-        public void ReadRaw_TcpContinuous997_ReadsTheStreamUntilTheRegexMatches()
+        [Theory]
+        [InlineData(100, "")]
+        [InlineData(0, "S\r\n")] // a polled scale answers the request only
+        public void ReadRaw_TcpContinuous997_ReadsTheStreamUntilTheRegexMatches(int every, string request)
         {
-            using (var scale = new TcpScaleStandIn(@"ST 1.5 kg\r\n", 100))
+            using (var scale = new TcpScaleStandIn(@"ST 1.5 kg\r\n", every))
             {
-                var result = new RennoRiaScale().ReadRaw(997, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000, "", "kg");
+                var result = new RennoRiaScale().ReadRaw(997, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000,
+                    Convert.ToBase64String(Encoding.ASCII.GetBytes(request)), "kg");
 
                 Assert.StartsWith("ST 1.5 kg\r\n", Encoding.ASCII.GetString(Convert.FromBase64String(result)));
             }
@@ -34,6 +37,7 @@ namespace rennoRia.Scale.Tests
         [Theory]
         [InlineData(998, @"RAW 1.5 kg\r\n", 0, "W\r\n", "", "RAW 1.5 kg\r\n")]
         [InlineData(996, @"1,ST,     12.50,kg\r\n", 100, "", "ST.*kg", "1,ST,     12.50,kg\r")]
+        [InlineData(996, @"1,ST,     12.50,kg\r\n", 0, "W\r\n", "ST.*kg", "1,ST,     12.50,kg\r")]
         public void ReadRaw_Serial_ReturnsTheScalesReplyAsBase64(int scaleLanguageID, string reply, int every, string request, string regex, string expected)
         {
             using (var line = new SerialLine())

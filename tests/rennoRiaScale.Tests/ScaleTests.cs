@@ -102,6 +102,18 @@ namespace rennoRia.Scale.Tests
         }
 
         [Fact]
+        public void Scale_MettlerToledoTCPStableWeight_GivesZeroForAnEmptyScale()
+        {
+            using (var scale = new TcpScaleStandIn(@"S S      0.000 kg\r\n"))
+            {
+                var weighing = Task.Run(() => new RennoRiaScale().Scale(15, "TCPIP", "127.0.0.1", scale.Port, 0, 0, 0, "N", 1, "", false, 2000));
+
+                Assert.True(weighing.Wait(TimeSpan.FromSeconds(10)), "Scale still probing 10 s after a stable zero");
+                Assert.Equal(0m, weighing.Result);
+            }
+        }
+
+        [Fact]
         public void Scale_KernKFBKFNTCP_GivesNullWhenTheScaleClosesBeforeTheUnit()
         {
             using (var scale = new TcpScaleStandIn(new[] { "ST,GS, 12.5" }))

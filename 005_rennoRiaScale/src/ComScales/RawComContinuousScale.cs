@@ -1,6 +1,7 @@
 using System.IO.Ports;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 
 namespace rennoRia.Scale.ComScales
 {
@@ -13,11 +14,9 @@ namespace rennoRia.Scale.ComScales
         /// When set, lines are read until the accumulated text matches this pattern.
         /// </summary>
         private string RegexPattern { get; set; }
+        private byte[] RequestMessage { get; set; }
+        private int ReadDelay { get; set; }
 
-        /// <summary>
-        /// requestMessage and readDelay are accepted but not stored. This class never sends a
-        /// request.
-        /// </summary>
         public RawComContinuousScale(string comPort,
             int baudRate,
             Parity parity,
@@ -31,12 +30,21 @@ namespace rennoRia.Scale.ComScales
                 base(comPort, baudRate, parity, dataBits, stopBits, comFlowcontrol, timeout)
         {
             RegexPattern = regexPattern;
+            RequestMessage = requestMessage;
+            ReadDelay = readDelay;
         }
 
         public override byte[] ReadFromPort(SerialPort sp)
         {
             // RTS is set after Open, unlike the Rhewa scales, which set it in PrepareSerialPort.
             sp.RtsEnable = true;
+
+            if (RequestMessage != null)
+            {
+                sp.Write(RequestMessage, 0, RequestMessage.Length);
+                if (ReadDelay > 0)
+                    Thread.Sleep(ReadDelay);
+            }
 
             string line = string.Empty;
 
